@@ -1,0 +1,81 @@
+/*
+ * Exposes two static data fields of the native assembly's private implementation class as managed
+ * struct values. Each nested struct binds to a native nested type that the outer class pointer
+ * locates by name, and both structs declare no managed fields. The outer static constructor
+ * resolves the class in the empty namespace and looks up both fields by name, and each getter
+ * copies the field's current value out of native static storage.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+[ObfuscatedName("<PrivateImplementationDetails>")]
+public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
+{
+	[StructLayout(LayoutKind.Explicit)]
+	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1276")]
+	public struct ValueTypeNPrivateSealed0
+	{
+		static ValueTypeNPrivateSealed0()
+		{
+			// The lookup goes through the outer class pointer, so that pointer must already be
+			// stored when this runs.
+			Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1276");
+		}
+	}
+
+	[StructLayout(LayoutKind.Explicit)]
+	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2520")]
+	public struct ValueTypeNPrivateSealed1
+	{
+		static ValueTypeNPrivateSealed1()
+		{
+			Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2520");
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B;
+
+	private static readonly IntPtr NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7;
+
+	static _PrivateImplementationDetails_()
+	{
+		// The empty string is the namespace, because the native class is declared outside any
+		// namespace.
+		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Melvara.Porting.Base.dll", "", "<PrivateImplementationDetails>");
+		NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B");
+		NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7");
+	}
+
+	public _PrivateImplementationDetails_(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe static ValueTypeNPrivateSealed0 _054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B
+	{
+		get
+		{
+			ValueTypeNPrivateSealed0 value;
+			// The static value is copied into a local struct, which is then returned by value, so
+			// callers never hold a reference into native storage.
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B, &value);
+			return value;
+		}
+	}
+
+	public unsafe static ValueTypeNPrivateSealed1 _5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7
+	{
+		get
+		{
+			ValueTypeNPrivateSealed1 value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7, &value);
+			return value;
+		}
+	}
+}
