@@ -116,9 +116,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		// The native constructor takes no arguments, so a null argument array is passed. intPtr
 		// receives any native exception thrown during the call.
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// If the native constructor threw, intPtr is non-zero and the exception is rethrown here
 		// as a managed exception. The object is already allocated at that point but may be left
 		// partly initialised.
@@ -133,14 +133,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724388, XrefRangeEnd = 724394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AES256DataEncryption(Il2CppStructArray<byte> aIV, Il2CppStructArray<byte> aKey) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AES256DataEncryption>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// The argument slots must follow the native parameter order: IV in slot 0 and key in slot
 		// 1. Swapping them would silently install the key as the IV and the IV as the key, and
 		// nothing here checks lengths.
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -153,9 +153,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void Reset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -168,12 +168,12 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ChangeKey(Il2CppStructArray<byte> aKey)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// A single argument slot holds the key pointer. il2cpp_runtime_invoke reads as many slots
 		// as the native method declares, so the slot count must match its signature.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,10 +186,10 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ChangeIV(Il2CppStructArray<byte> aIV)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeIV_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeIV_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -202,9 +202,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ResetStream()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ResetStream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ResetStream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -219,11 +219,11 @@ public class AES256DataEncryption : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			void** ptr = null;
 			// The call's return value is the native object pointer for the transform. It is only
 			// valid to use once the exception check on the next line has passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Decryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Decryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A zero return maps to null. Otherwise Il2CppObjectPool.Get yields a managed wrapper
@@ -244,9 +244,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Encryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Encryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(intPtr3);

@@ -178,6 +178,20 @@ namespace Melvara.Porting
         }
 
         /// <summary>
+        /// Hands an add-on to native code, which keeps it for GetAddon and returns it.
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe static T2 RegisterAddon<T2>(T2 aAddon)
+        {
+            IntPtr num = default;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            intPtr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)aAddon);
+            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterAddon_Public_Static_T2_T2_0<T2>.Pointer, (IntPtr)0, (void**)intPtr, ref num);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T2>(num2, false, true);
+        }
+
+        /// <summary>
         /// Looks up an add-on by type in native code. Each T2 gets its own method handle closed
         /// over that type, so different add-on types take separate native calls.
         /// </summary>
@@ -811,9 +825,9 @@ namespace Melvara.Porting
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_RegisterAddon_Public_Static_T2_T2_0
+        private sealed class MethodInfoStoreGeneric_RegisterAddon_Public_Static_T2_T2_0<T2>
         {
-            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AbstractPlatformManager<T>.NativeMethodInfoPtr_RegisterAddon_Public_Static_T2_T2_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AbstractPlatformManager<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AbstractPlatformManager<T>.NativeMethodInfoPtr_RegisterAddon_Public_Static_T2_T2_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AbstractPlatformManager<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ public class MockedPlatformLobby : AbstractPlatformLobby
         return new UniTask<Il2CppStructArray<ulong>>(new Il2CppStructArray<ulong>(0));
     }
 
-    protected override UniTask FetchLobbyData()
+    public override UniTask FetchLobbyData()
     {
         return new UniTask();
     }

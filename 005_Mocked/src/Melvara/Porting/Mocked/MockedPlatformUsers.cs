@@ -10,7 +10,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Melvara.Porting;
-using Melvara.Porting.Integration;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

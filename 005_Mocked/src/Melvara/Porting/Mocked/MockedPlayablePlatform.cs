@@ -23,7 +23,6 @@ using Il2CppSystem.Threading;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Melvara.Porting.Base;
 namespace Melvara.Porting.Mocked
 {
     // Melvara.Porting.Mocked.MockedPlayablePlatform
