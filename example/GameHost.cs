@@ -22,6 +22,7 @@ public static partial class GameHost
         if (registered) return;
         registered = true;
         RegisterLogging();
+        RegisterPlatform();
     }
 
     private static string Text(IntPtr args, int index) => Il2CppHost.String(args, index);

@@ -4,7 +4,9 @@
  */
 using System;
 using Melvara.Logs;
+using Melvara.Porting;
 using Melvara.Porting.Logs;
+using Melvara.Porting.Mocked;
 
 namespace Melvara.Example;
 
@@ -21,5 +23,17 @@ public static class Program
         log.Info("platform starting");
         log.Warn("network slow");
         foreach (string line in GameHost.Output) Console.WriteLine("   " + line);
+
+        Console.WriteLine("3. platform manager");
+        Console.WriteLine("   platform exists before start: " + PlatformManager.PlatformExists());
+        var manager = new PlatformManager();
+        manager.Initialize(new MockedPlayablePlatform());
+        manager.Update();
+        manager.Update();
+        Console.WriteLine("   exists: " + PlatformManager.PlatformExists() + ", initialized: " + PlatformManager.Initialized
+            + ", platform: " + manager.Platform.GetType().Name + ", updates: " + GameHost.Updates[manager.Platform.Pointer]);
+        Console.WriteLine("   core: " + PlatformManager.Core.GetType().Name + ", storage: " + PlatformManager.Storage.GetType().Name
+            + ", lobby: " + PlatformManager.Lobby.GetType().Name + ", leaderboards: " + PlatformManager.Leaderboards.GetType().Name);
+        Console.WriteLine("   secondary manager exists: " + SecondaryPlatformManager.PlatformExists());
     }
 }

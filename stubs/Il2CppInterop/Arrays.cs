@@ -45,7 +45,7 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanage
 
     public Il2CppStructArray(long size) : base(NativeRuntime.NewArray(size, sizeof(T))) { }
 
-    public Il2CppStructArray(T[] values) : this(values.Length)
+    public Il2CppStructArray(T[] values) : this((long)values.Length)
     {
         for (int i = 0; i < values.Length; i++) this[i] = values[i];
     }
@@ -65,7 +65,7 @@ public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2Cp
 
     public Il2CppReferenceArray(long size) : base(NativeRuntime.NewArray(size, sizeof(IntPtr))) { }
 
-    public Il2CppReferenceArray(T[] values) : this(values.Length)
+    public Il2CppReferenceArray(T[] values) : this((long)values.Length)
     {
         for (int i = 0; i < values.Length; i++) this[i] = values[i];
     }

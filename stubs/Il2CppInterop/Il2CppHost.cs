@@ -28,7 +28,31 @@ public static unsafe class Il2CppHost
 
     public static IntPtr Method<T>(uint token) => NativeRuntime.GetMethodByToken(Class<T>(), token).Pointer;
 
-    public static void Define<T>(uint token, MethodBody body) => NativeRuntime.GetMethodByToken(Class<T>(), token).Body = body;
+    public static void Define<T>(uint token, MethodBody body) => Define(Class<T>(), token, body);
+
+    public static void Define(IntPtr klass, uint token, MethodBody body) => NativeRuntime.GetMethodByToken(klass, token).Body = body;
+
+    /// <summary>The class that owns the method now running (a generic instance where it is
+    /// one).</summary>
+    public static IntPtr CurrentClass => CurrentMethod.Owner.Pointer;
+
+    public static IntPtr ClassOf(IntPtr obj) => NativeRuntime.ClassOfObject(obj).Pointer;
+
+    public static IntPtr MakeGeneric(IntPtr method, params IntPtr[] typeArguments) =>
+        NativeRuntime.MakeGenericMethod(NativeRuntime.Method(method), Array.ConvertAll(typeArguments, NativeRuntime.Class)).Pointer;
+
+    /// <summary>Calls a native method as compiled code would, on the object's own override; a
+    /// native exception goes on up.</summary>
+    public static IntPtr Call(IntPtr self, IntPtr method, params IntPtr[] args)
+    {
+        IntPtr exception = IntPtr.Zero;
+        fixed (IntPtr* slots = args)
+        {
+            IntPtr result = NativeRuntime.Invoke(NativeRuntime.VirtualMethod(self, NativeRuntime.Method(method)).Pointer, self, (void**)slots, ref exception);
+            if (exception != IntPtr.Zero) throw new NativeThrow(exception);
+            return result;
+        }
+    }
 
     /// <summary>Makes <paramref name="implementation"/> the one that a virtual call of
     /// <paramref name="baseMethod"/> finds on objects of class <typeparamref name="T"/>.</summary>

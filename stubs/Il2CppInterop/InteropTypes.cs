@@ -76,12 +76,16 @@ namespace Il2CppInterop.Runtime.Runtime
     /// <summary>Maps native pointers back to the proxy last made for them.</summary>
     public static class Il2CppObjectPool
     {
-        private static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> Proxies = new();
+        private static readonly Dictionary<IntPtr, Il2CppObjectBase> Proxies = new();
 
+        /// <summary>Keeps the most derived proxy made for a pointer, so that a managed subclass
+        /// (a managed override) stays the one the pool hands back.</summary>
         internal static void Remember(Il2CppObjectBase proxy)
         {
             if (proxy.Pointer == IntPtr.Zero) return;
-            lock (Proxies) Proxies[proxy.Pointer] = new WeakReference<Il2CppObjectBase>(proxy);
+            lock (Proxies)
+                if (!Proxies.TryGetValue(proxy.Pointer, out var known) || known.GetType().IsInstanceOfType(proxy))
+                    Proxies[proxy.Pointer] = proxy;
         }
 
         public static T Get<T>(IntPtr pointer) => (T)Get(typeof(T), pointer);
@@ -93,7 +97,7 @@ namespace Il2CppInterop.Runtime.Runtime
         {
             if (pointer == IntPtr.Zero) return null;
             lock (Proxies)
-                if (reuse && Proxies.TryGetValue(pointer, out var weak) && weak.TryGetTarget(out var known) && type.IsInstanceOfType(known))
+                if (reuse && Proxies.TryGetValue(pointer, out var known) && type.IsInstanceOfType(known))
                     return known;
             Type create = type;
             Type bound = NativeRuntime.ClassOfObject(pointer).ManagedType;

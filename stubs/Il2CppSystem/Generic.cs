@@ -98,6 +98,18 @@ namespace Il2CppSystem.Collections.Generic
     public class Dictionary<TKey, TValue> : Object
     {
         public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() : base(Backing<System.Collections.Generic.Dictionary<TKey, TValue>>.New("System.Collections.Generic", "Dictionary`2", new System.Collections.Generic.Dictionary<TKey, TValue>())) { }
+
+        private System.Collections.Generic.Dictionary<TKey, TValue> Items => Backing<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(Pointer);
+
+        public TValue this[TKey key]
+        {
+            get => Items[key];
+            set => Items[key] = value;
+        }
+
+        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
     }
 
     public class KeyValuePair<TKey, TValue> : ValueType

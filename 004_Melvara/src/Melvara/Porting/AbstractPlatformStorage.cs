@@ -88,6 +88,42 @@ namespace Melvara.Porting
         }
 
         /// <summary>
+        /// Loads a file's bytes from the storage; virtual on the native side, so the object's own
+        /// class answers. The task's result is null where no data came back.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe virtual UniTask<Il2CppStructArray<byte>> LoadData(string aFileName, string aSubFolder = "", EStorageType aStorageType = EStorageType.DEVICE_CACHE)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            ptr[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
+            ptr[1] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
+            ptr[2] = (IntPtr)(&aStorageType);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_LoadData_Public_Virtual_New_UniTask_1_Il2CppStructArray_1_Byte_String_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask<Il2CppStructArray<byte>>(intPtr);
+        }
+
+        /// <summary>
+        /// Saves a file's bytes to the storage; virtual on the native side like LoadData.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe virtual UniTask SaveData(string aFileName, Il2CppStructArray<byte> aData, string aSubFolder = "", EStorageType aStorageType = EStorageType.DEVICE_CACHE)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[4];
+            ptr[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(aData);
+            ptr[2] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
+            ptr[3] = (IntPtr)(&aStorageType);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_SaveData_Public_Virtual_New_UniTask_String_Il2CppStructArray_1_Byte_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask(intPtr);
+        }
+
+        /// <summary>
         /// Builds a new native instance: the native object is allocated first, the IntPtr
         /// constructor binds this wrapper to it, and only then does the native constructor run on
         /// it.
