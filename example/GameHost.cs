@@ -23,6 +23,7 @@ public static partial class GameHost
         registered = true;
         RegisterLogging();
         RegisterPlatform();
+        RegisterServices();
     }
 
     private static string Text(IntPtr args, int index) => Il2CppHost.String(args, index);

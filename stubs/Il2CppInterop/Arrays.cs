@@ -92,7 +92,7 @@ public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     public static implicit operator Il2CppStringArray(string[] values)
     {
         if (values == null) return null;
-        var array = new Il2CppStringArray(values.Length);
+        var array = new Il2CppStringArray((long)values.Length);
         for (int i = 0; i < values.Length; i++) array[i] = values[i];
         return array;
     }

@@ -56,7 +56,11 @@ public static unsafe class IL2CPP
 
     public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeRuntime.Field(field).Offset;
 
-    public static void il2cpp_field_static_get_value(IntPtr field, void* value) => *(IntPtr*)value = *(IntPtr*)NativeRuntime.Field(field).StaticStorage;
+    public static void il2cpp_field_static_get_value(IntPtr field, void* value)
+    {
+        NativeField native = NativeRuntime.Field(field);
+        Buffer.MemoryCopy((void*)native.StaticStorage, value, native.StaticSize, native.StaticSize);
+    }
 
     /// <summary>As the runtime does for reference-type statics, <paramref name="value"/> is the
     /// object pointer itself.</summary>

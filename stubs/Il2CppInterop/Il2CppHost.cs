@@ -79,7 +79,13 @@ public static unsafe class Il2CppHost
 
     public static T GetStatic<T>(IntPtr klass, string name) where T : unmanaged => *(T*)NativeRuntime.GetField(klass, name).StaticStorage;
 
-    public static void SetStatic<T>(IntPtr klass, string name, T value) where T : unmanaged => *(T*)NativeRuntime.GetField(klass, name).StaticStorage = value;
+    /// <summary>Sets a static and gives it the size of T, which reads of it then copy.</summary>
+    public static void SetStatic<T>(IntPtr klass, string name, T value) where T : unmanaged
+    {
+        NativeField field = NativeRuntime.GetField(klass, name);
+        field.StaticSize = sizeof(T) < NativeRuntime.SlotSize ? sizeof(T) : NativeRuntime.SlotSize;
+        *(T*)field.StaticStorage = value;
+    }
 
     public static IntPtr Throw(string message) => throw new NativeThrow(NativeRuntime.NewException(message));
 

@@ -37,7 +37,7 @@ public sealed class NativeField
     public IntPtr Pointer, StaticStorage;
     public string Name;
     public NativeClass Owner;
-    public int Offset;
+    public int Offset, StaticSize = NativeRuntime.SlotSize;
 }
 
 public sealed class NativeMethod

@@ -33,12 +33,12 @@ public class MockedPlatformLobby : AbstractPlatformLobby
 
     public override UniTask<Il2CppStructArray<ulong>> GetOnlineFriends()
     {
-        return new UniTask<Il2CppStructArray<ulong>>(new Il2CppStructArray<ulong>(0));
+        return new UniTask<Il2CppStructArray<ulong>>(new Il2CppStructArray<ulong>(0L));
     }
 
     public override UniTask<Il2CppStructArray<ulong>> GetAllFriends()
     {
-        return new UniTask<Il2CppStructArray<ulong>>(new Il2CppStructArray<ulong>(0));
+        return new UniTask<Il2CppStructArray<ulong>>(new Il2CppStructArray<ulong>(0L));
     }
 
     public override UniTask FetchLobbyData()
