@@ -384,6 +384,4 @@ public static unsafe class NativeRuntime
         }
         return IntPtr.Zero;
     }
-
-    public static void RunClassInit(NativeClass klass) { }
 }

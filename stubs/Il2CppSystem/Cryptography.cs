@@ -72,14 +72,6 @@ namespace Il2CppSystem.IO
         public MemoryStream(IntPtr pointer) : base(pointer) { }
 
         public MemoryStream() : base(Backing<System.IO.MemoryStream>.New("System.IO", "MemoryStream", new System.IO.MemoryStream())) { }
-
-        public long Length => Backing<System.IO.MemoryStream>.Of(Pointer).Length;
-
-        public void Write(Il2CppStructArray<byte> buffer, int offset, int count) => Backing<System.IO.MemoryStream>.Of(Pointer).Write(buffer.ToArray(), offset, count);
-
-        public void SetLength(long value) => Backing<System.IO.MemoryStream>.Of(Pointer).SetLength(value);
-
-        public Il2CppStructArray<byte> ToArray() => Backing<System.IO.MemoryStream>.Of(Pointer).ToArray();
     }
 }
 
