@@ -26,6 +26,9 @@ public static partial class GameHost
     /// <summary>Steam presence id last set on a native rich presence.</summary>
     public static string Presence;
 
+    /// <summary>Whether the device's network is up.</summary>
+    public static bool Online = true;
+
     public const ulong MockedUserId = 76561190000000001;
 
     private static IntPtr Self<T>(IntPtr self, Action<T> change) where T : Il2CppSystem.Object
@@ -61,9 +64,27 @@ public static partial class GameHost
             aes.mStreamBuffer = new MemoryStream();
         }));
         Il2CppHost.Define<AES256DataEncryption>(100663305, (self, args) => Self<AES256DataEncryption>(self, aes => { aes.mAesKeyBytes = new Il2CppStructArray<byte>(Il2CppHost.Arg(args, 0)); aes.Reset(); }));
+        Il2CppHost.Define<AES256DataEncryption>(100663306, (self, args) =>
+        {
+            string text = Text(args, 0);
+            byte[] bytes = Il2CppHost.Value<EncryptionKeyEncoding>(args, 1) == EncryptionKeyEncoding.Base64 ? Convert.FromBase64String(text) : System.Text.Encoding.UTF8.GetBytes(text);
+            return Il2CppHost.Call(self, Il2CppHost.Method<AES256DataEncryption>(100663305), IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStructArray<byte>(bytes)));
+        });
         Il2CppHost.Define<AES256DataEncryption>(100663307, (self, args) => Self<AES256DataEncryption>(self, aes => { aes.mAesIvBytes = new Il2CppStructArray<byte>(Il2CppHost.Arg(args, 0)); aes.Reset(); }));
         Il2CppHost.Define<AES256DataEncryption>(100663314, (self, args) => Il2CppHost.Get<IntPtr>(self, "mDecryptor"));
         Il2CppHost.Define<AES256DataEncryption>(100663315, (self, args) => Il2CppHost.Get<IntPtr>(self, "mEncryptor"));
+
+        // Network monitor: online while the host says so; resuming tells the matching listener
+        // how long the check took.
+        Il2CppHost.Define<NetworkMonitor>(100663319, (self, args) => Self<NetworkMonitor>(self, m => { m.pollInterval = 5f; m.offlinePollInterval = 1f; m.debounceSeconds = 0.5; }));
+        Il2CppHost.Define<NetworkMonitor>(100663311, (self, args) => { Il2CppHost.Set(self, "NetworkDown", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        Il2CppHost.Define<NetworkMonitor>(100663313, (self, args) => { Il2CppHost.Set(self, "NetworkRestored", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        Il2CppHost.Define<NetworkMonitor>(100663315, (self, args) => Il2CppHost.Box(Online));
+        Il2CppHost.Define<NetworkMonitor>(100663316, (self, args) => Self<NetworkMonitor>(self, m =>
+        {
+            if (m.IsOnline) m.NetworkRestored?.Invoke(m.debounceSeconds);
+            else m.NetworkDown?.Invoke(m.debounceSeconds);
+        }));
 
         // Core: sanitized strings are cached; suspending and resuming reach their listeners.
         Il2CppHost.Define<AbstractPlatformCore>(100663361, (self, args) => Self<AbstractPlatformCore>(self, core =>

@@ -36,12 +36,12 @@ public static class Program
         var aes = new AES256DataEncryption(iv, key);
         byte[] plain = Encoding.UTF8.GetBytes("save slot 1");
         byte[] cipher = aes.Encryptor.TransformFinalBlock(plain, 0, plain.Length).ToArray();
-        Console.WriteLine("   cipher: " + Convert.ToHexString(cipher) + " (" + EncryptionKeyEncoding.Base64 + " " + Convert.ToBase64String(cipher) + ")");
+        Console.WriteLine("   cipher: " + Convert.ToHexString(cipher));
         Console.WriteLine("   decrypted: " + Encoding.UTF8.GetString(aes.Decryptor.TransformFinalBlock(cipher, 0, cipher.Length).ToArray()));
-        aes.ChangeKey(new byte[32]);
+        aes.ChangeKey(Convert.ToBase64String(new byte[32]), EncryptionKeyEncoding.Base64);
         aes.ChangeIV(iv);
         Console.WriteLine("   cipher after key change: " + Convert.ToHexString(aes.Encryptor.TransformFinalBlock(plain, 0, plain.Length).ToArray())
-            + ", key field: " + Convert.ToHexString(aes.mAesKeyBytes.ToArray()).Substring(0, 8) + "...");
+            + ", key field: " + Convert.ToHexString(aes.mAesKeyBytes.ToArray()).Substring(0, 8) + "... (from " + EncryptionKeyEncoding.Base64 + " text)");
 
         Console.WriteLine("3. platform manager");
         Console.WriteLine("   platform exists before start: " + PlatformManager.PlatformExists());
@@ -58,7 +58,13 @@ public static class Program
         cache.Initialize(manager);
         Console.WriteLine("   add-on found: " + (PlatformManager.GetAddon<SaveDataCache>()?.Pointer == cache.Pointer));
         var monitor = new NetworkMonitor { pollInterval = 2.5f };
-        Console.WriteLine("   network monitor poll interval: " + monitor.pollInterval);
+        monitor.add_NetworkDown((Action<double>)(seconds => Console.WriteLine("   network down after " + seconds + "s")));
+        monitor.add_NetworkRestored((Action<double>)(seconds => Console.WriteLine("   network restored after " + seconds + "s")));
+        GameHost.Online = false;
+        monitor.OnSystemResume();
+        GameHost.Online = true;
+        monitor.OnSystemResume();
+        Console.WriteLine("   network monitor online: " + monitor.IsOnline + ", poll interval: " + monitor.pollInterval + "s");
 
         Console.WriteLine("4. core, logic and environment");
         AbstractPlatformCore core = PlatformManager.Core;

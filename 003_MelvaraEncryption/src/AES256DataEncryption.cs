@@ -178,6 +178,22 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Passes the new key as text to the native ChangeKey overload, with the encoding that turns
+	/// the text into key bytes.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe void ChangeKey(string aKey, EncryptionKeyEncoding aEncoding)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default;
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aKey);
+		ptr[1] = &aEncoding;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_String_EncryptionKeyEncoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
 	/// Same pattern as ChangeKey, but forwarding the IV array to the native ChangeIV through one
 	/// argument slot.
 	/// </summary>

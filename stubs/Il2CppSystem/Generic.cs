@@ -30,6 +30,10 @@ namespace Il2CppSystem
     public class Action<T> : Delegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator Action<T>(System.Action<T> method) => method == null ? null : new Action<T>(Wrap(method));
+
+        public void Invoke(T arg) => ((System.Action<T>)Target)(arg);
     }
 
     public class Action<T1, T2> : Delegate

@@ -23,9 +23,11 @@ public class PlatformTests
         var aes = new AES256DataEncryption(iv, key);
         byte[] cipher = aes.Encryptor.TransformFinalBlock(plain, 0, plain.Length).ToArray();
         Assert.Equal(plain, aes.Decryptor.TransformFinalBlock(cipher, 0, cipher.Length).ToArray());
-        aes.ChangeKey(new byte[32]);
+        aes.ChangeKey(Convert.ToBase64String(new byte[32]), EncryptionKeyEncoding.Base64);
         Assert.NotEqual(cipher, aes.Encryptor.TransformFinalBlock(plain, 0, plain.Length).ToArray());
         Assert.Equal(new byte[32], aes.mAesKeyBytes.ToArray());
+        aes.ChangeKey(new string('k', 32), EncryptionKeyEncoding.UTF8);
+        Assert.Equal(Encoding.UTF8.GetBytes(new string('k', 32)), aes.mAesKeyBytes.ToArray());
     }
 
     [Fact]
@@ -47,6 +49,21 @@ public class PlatformTests
         Assert.False(PlatformManager.PlatformExists());
         var error = Assert.Throws<Il2CppException>(() => PlatformManager.RegisterAddon(new SaveDataCache()));
         Assert.Contains("No platform manager", error.Message);
+    }
+
+    [Fact]
+    public void NetworkMonitorTellsDownOrRestoredByWhetherItIsOnline()
+    {
+        var monitor = new NetworkMonitor();
+        string told = "";
+        monitor.add_NetworkDown((Action<double>)(s => told += "down " + s + ";"));
+        monitor.add_NetworkRestored((Action<double>)(s => told += "up;"));
+        GameHost.Online = false;
+        try { monitor.OnSystemResume(); }
+        finally { GameHost.Online = true; }
+        monitor.OnSystemResume();
+        Assert.Equal("down 0.5;up;", told);
+        Assert.Equal(5f, monitor.pollInterval);
     }
 
     [Fact]
