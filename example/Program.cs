@@ -103,6 +103,7 @@ public static class Program
         File.WriteAllText(PlayerPrefExtension.fileName, "music=on");
         var prefs = new PlayerPrefExtension();
         prefs.Initialize(manager);
+        Console.WriteLine("   player prefs before any save, left alone: " + File.ReadAllText(PlayerPrefExtension.fileName));
         prefs.Save();
         File.Delete(PlayerPrefExtension.fileName);
         new PlayerPrefExtension().Initialize(manager);
