@@ -36,8 +36,6 @@ public static unsafe class Il2CppHost
     /// one).</summary>
     public static IntPtr CurrentClass => CurrentMethod.Owner.Pointer;
 
-    public static IntPtr ClassOf(IntPtr obj) => NativeRuntime.ClassOfObject(obj).Pointer;
-
     public static IntPtr MakeGeneric(IntPtr method, params IntPtr[] typeArguments) =>
         NativeRuntime.MakeGenericMethod(NativeRuntime.Method(method), Array.ConvertAll(typeArguments, NativeRuntime.Class)).Pointer;
 

@@ -108,11 +108,6 @@ namespace Il2CppInterop.Runtime.Runtime
     }
 }
 
-namespace Il2CppInterop.Common
-{
-    public static class Il2CppInteropCommon { }
-}
-
 namespace Il2CppInterop.Common.Attributes
 {
     [AttributeUsage(AttributeTargets.All)]

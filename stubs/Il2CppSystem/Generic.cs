@@ -84,8 +84,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private System.Collections.Generic.List<T> Items => Backing<System.Collections.Generic.List<T>>.Of(Pointer);
 
-        public int Count => Items.Count;
-
         public T this[int index] => Items[index];
 
         public void Add(T item) => Items.Add(item);

@@ -92,16 +92,10 @@ namespace Cysharp.Threading.Tasks
         public void Forget() { }
     }
 
-    /// <summary>Where a fire-and-forget task's exception goes.</summary>
-    public static class UniTaskScheduler
+    /// <summary>Where a fire-and-forget task's exception goes: standard error.</summary>
+    internal static class UniTaskScheduler
     {
-        public static event Action<Exception> UnobservedTaskException;
-
-        internal static void Publish(Exception exception)
-        {
-            if (UnobservedTaskException != null) UnobservedTaskException(exception);
-            else Console.Error.WriteLine("UniTaskVoid: " + exception);
-        }
+        internal static void Publish(Exception exception) => Console.Error.WriteLine("UniTaskVoid: " + exception);
     }
 }
 
