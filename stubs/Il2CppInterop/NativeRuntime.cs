@@ -21,10 +21,9 @@ public sealed class NativeClass
 {
     public IntPtr Pointer, TypeHandle, TypeObject;
     public string Assembly, Namespace, Name;
-    public NativeClass Parent, DeclaringType, GenericDefinition;
+    public NativeClass Parent, GenericDefinition;
     public NativeClass[] GenericArguments = Array.Empty<NativeClass>();
     public Type ManagedType;
-    public bool IsValueType;
     public int InstanceSize = NativeRuntime.HeaderSize;
     public readonly List<NativeField> Fields = new();
     public readonly Dictionary<IntPtr, IntPtr> Overrides = new();
@@ -115,9 +114,7 @@ public static unsafe class NativeRuntime
     public static NativeClass NestedClass(IntPtr outer, string name)
     {
         NativeClass declaring = Class(outer);
-        NativeClass nested = GetClass(declaring.Assembly, declaring + "/", name);
-        nested.DeclaringType = declaring;
-        return nested;
+        return GetClass(declaring.Assembly, declaring + "/", name);
     }
 
     public static NativeClass MakeGenericClass(NativeClass definition, NativeClass[] arguments)
@@ -130,7 +127,6 @@ public static unsafe class NativeRuntime
                 klass = NewClass(definition.Assembly, definition.Namespace, definition.Name + "[" + string.Join(",", arguments.Select(a => a.ToString())) + "]");
                 klass.GenericDefinition = definition;
                 klass.GenericArguments = arguments;
-                klass.DeclaringType = definition.DeclaringType;
                 GenericClasses[key] = klass;
             }
             return klass;
@@ -144,7 +140,6 @@ public static unsafe class NativeRuntime
         if (pointer == IntPtr.Zero) return;
         NativeClass klass = Class(pointer);
         klass.ManagedType ??= managed;
-        klass.IsValueType |= managed.IsValueType || typeof(Il2CppSystem.ValueType).IsAssignableFrom(managed);
         if (klass.Parent != null || managed.IsValueType) return;
         for (Type baseType = managed.BaseType; baseType != null && baseType != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(baseType); baseType = baseType.BaseType)
         {
@@ -172,7 +167,6 @@ public static unsafe class NativeRuntime
         if (managed.IsValueType && klass.ManagedType == null)
         {
             klass.ManagedType = managed;
-            klass.IsValueType = true;
             klass.InstanceSize = HeaderSize + Marshal.SizeOf(managed.IsEnum ? Enum.GetUnderlyingType(managed) : managed);
         }
         return klass;
