@@ -37,6 +37,13 @@ public static partial class GameHost
         return IntPtr.Zero;
     }
 
+    /// <summary>A body that stores its one argument in a field of the object.</summary>
+    private static void StoreArgument<T>(uint token, string field) =>
+        Il2CppHost.Define<T>(token, (self, args) => { Il2CppHost.Set(self, field, Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+
+    /// <summary>A body that returns a reference field of the object.</summary>
+    private static void ReturnField<T>(uint token, string field) => Il2CppHost.Define<T>(token, (self, args) => Il2CppHost.Get<IntPtr>(self, field));
+
     /// <summary>Throws, as native code would, a new object of exception class T.</summary>
     private static IntPtr ThrowNative<T>(string message, Action<IntPtr> fill = null)
     {
@@ -68,17 +75,17 @@ public static partial class GameHost
         {
             string text = Text(args, 0);
             byte[] bytes = Il2CppHost.Value<EncryptionKeyEncoding>(args, 1) == EncryptionKeyEncoding.Base64 ? Convert.FromBase64String(text) : System.Text.Encoding.UTF8.GetBytes(text);
-            return Il2CppHost.Call(self, Il2CppHost.Method<AES256DataEncryption>(100663305), IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStructArray<byte>(bytes)));
+            return Il2CppHost.Call(self, Il2CppHost.Method<AES256DataEncryption>(100663305), Ptr(new Il2CppStructArray<byte>(bytes)));
         });
         Il2CppHost.Define<AES256DataEncryption>(100663307, (self, args) => Self<AES256DataEncryption>(self, aes => { aes.mAesIvBytes = new Il2CppStructArray<byte>(Il2CppHost.Arg(args, 0)); aes.Reset(); }));
-        Il2CppHost.Define<AES256DataEncryption>(100663314, (self, args) => Il2CppHost.Get<IntPtr>(self, "mDecryptor"));
-        Il2CppHost.Define<AES256DataEncryption>(100663315, (self, args) => Il2CppHost.Get<IntPtr>(self, "mEncryptor"));
+        ReturnField<AES256DataEncryption>(100663314, "mDecryptor");
+        ReturnField<AES256DataEncryption>(100663315, "mEncryptor");
 
         // Network monitor: online while the host says so; resuming tells the matching listener
         // how long the check took.
         Il2CppHost.Define<NetworkMonitor>(100663319, (self, args) => Self<NetworkMonitor>(self, m => { m.pollInterval = 5f; m.offlinePollInterval = 1f; m.debounceSeconds = 0.5; }));
-        Il2CppHost.Define<NetworkMonitor>(100663311, (self, args) => { Il2CppHost.Set(self, "NetworkDown", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
-        Il2CppHost.Define<NetworkMonitor>(100663313, (self, args) => { Il2CppHost.Set(self, "NetworkRestored", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<NetworkMonitor>(100663311, "NetworkDown");
+        StoreArgument<NetworkMonitor>(100663313, "NetworkRestored");
         Il2CppHost.Define<NetworkMonitor>(100663315, (self, args) => Il2CppHost.Box(Online));
         Il2CppHost.Define<NetworkMonitor>(100663316, (self, args) => Self<NetworkMonitor>(self, m =>
         {
@@ -96,7 +103,7 @@ public static partial class GameHost
         Il2CppHost.Override<MockedPlatformCore>(Il2CppHost.Method<AbstractPlatformCore>(100663363), Il2CppHost.Method<MockedPlatformCore>(100663302));
         Il2CppHost.Define<MockedPlatformCore>(100663302, (self, args) => { PlatformUtils.CaptureMainThread(); return IntPtr.Zero; });
         Il2CppHost.Define<AbstractPlatformCore>(100663362, (self, args) => Il2CppHost.Call(self, Il2CppHost.Method<AbstractPlatformLogic>(100663393)));
-        Il2CppHost.Define<AbstractPlatformCore>(100663357, (self, args) => { Il2CppHost.Set(self, "OnResuming", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<AbstractPlatformCore>(100663357, "OnResuming");
         Il2CppHost.Define<AbstractPlatformCore>(100663364, (self, args) =>
         {
             var core = Il2CppObjectPool.Get<AbstractPlatformCore>(self);
@@ -116,7 +123,7 @@ public static partial class GameHost
         Il2CppHost.Define<AbstractPlatformCore>(100663368, (self, args) => Self<AbstractPlatformCore>(self, core => core.OnResuming?.Invoke()));
         Il2CppHost.Define<AbstractPlatformCore>(100663372, (self, args) => IL2CPP.ManagedStringToIl2Cpp("en"));
         Il2CppHost.Define<PlatformUtils>(100663322, (self, args) => { PlatformUtils.mMainThread = new Il2CppSystem.Threading.Thread(Il2CppHost.New<Il2CppSystem.Threading.Thread>()); return IntPtr.Zero; });
-        Il2CppHost.Define<PlatformUtils>(100663323, (self, args) => IL2CPP.Il2CppObjectBaseToPtr(PlatformUtils.mMainThread));
+        Il2CppHost.Define<PlatformUtils>(100663323, (self, args) => Ptr(PlatformUtils.mMainThread));
 
         // Environment: the mocked one runs as DEV; cheats are off on LIVE only.
         Il2CppHost.Define<MockedPlatformEnvironment>(100663305, (self, args) => IntPtr.Zero);
@@ -135,7 +142,7 @@ public static partial class GameHost
         Il2CppHost.Define<MockedPlatformUsers>(100663326, (self, args) => Il2CppHost.Box(Il2CppHost.Get<bool>(self, "mHasUser")));
         Il2CppHost.Define<MockedPlatformUsers>(100663329, (self, args) => Il2CppHost.Box(AuthTypes.None));
         Il2CppHost.Define<MockedPlatformUsers>(100663330, (self, args) => Il2CppHost.Box(Il2CppHost.Get<bool>(self, "mHasUser") ? MockedUserId : 0UL));
-        Il2CppHost.Define<AbstractPlatformUsers>(100663446, (self, args) => { Il2CppHost.Set(self, "UserLoggedOut", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<AbstractPlatformUsers>(100663446, "UserLoggedOut");
         Il2CppHost.Define<AbstractPlatformUsers>(100663455, (self, args) => { Il2CppObjectPool.Get<AbstractPlatformUsers>(self).UserLoggedOut?.Invoke().GetAwaiter().GetResult(); return Done; });
 
         // Storage: files in memory, by path; saving no data fails with OTHER.
@@ -170,11 +177,11 @@ public static partial class GameHost
                 data = cache.storage.LoadData(Text(args, 0), Text(args, 1)).GetAwaiter().GetResult();
                 if (data != null) cache.dataCache[Text(args, 1) + Text(args, 0)] = data;
             }
-            return IL2CPP.Il2CppObjectBaseToPtr(data);
+            return Ptr(data);
         });
 
         // Lobby: joining needs a lobby id; joined and created lobbies tell their listeners.
-        Il2CppHost.Define<AbstractPlatformLobby>(100663492, (self, args) => { Il2CppHost.Set(self, "LobbyJoinedSuccesfully", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<AbstractPlatformLobby>(100663492, "LobbyJoinedSuccesfully");
         Il2CppHost.Define<AbstractPlatformLobby>(100663508, (self, args) => Il2CppHost.Box(!string.IsNullOrEmpty(Text(args, 0))));
         Il2CppHost.Define<AbstractPlatformLobby>(100663497, (self, args) =>
         {
@@ -187,14 +194,14 @@ public static partial class GameHost
         Il2CppHost.Define<AbstractPlatformLobby>(100663509, (self, args) => Self<AbstractPlatformLobby>(self, lobby => lobby.LobbyJoinedSuccesfully?.Invoke()));
         Il2CppHost.Define<AbstractPlatformLobby>(100663502, (self, args) => { Il2CppHost.Set(self, "mCurrentLobbyData", IntPtr.Zero); return Done; });
         Il2CppHost.Define<AbstractPlatformLobby>(100663503, (self, args) => { Il2CppHost.Set(self, "mCurrentLobbyData", Il2CppHost.Arg(args, 0)); return Done; });
-        Il2CppHost.Define<AbstractPlatformLobby>(100663512, (self, args) => Il2CppHost.Get<IntPtr>(self, "mCurrentLobbyData"));
-        Il2CppHost.Define<AbstractPlatformLobby>(100663506, (self, args) => { Il2CppHost.Set(self, "mPendingLobbyInvite", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        ReturnField<AbstractPlatformLobby>(100663512, "mCurrentLobbyData");
+        StoreArgument<AbstractPlatformLobby>(100663506, "mPendingLobbyInvite");
         Il2CppHost.Define<AbstractPlatformLobby>(100663507, (self, args) => { Il2CppHost.Set(self, "mPendingLobbyInvite", IntPtr.Zero); return IntPtr.Zero; });
-        Il2CppHost.Define<AbstractPlatformLobby>(100663511, (self, args) => Il2CppHost.Get<IntPtr>(self, "mPendingLobbyInvite"));
-        Il2CppHost.Define<AbstractPlatformLobby>(100663515, (self, args) => { Il2CppHost.Set(self, "mCreateLobbyDataFunc", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
-        Il2CppHost.Define<AbstractPlatformLobby>(100663516, (self, args) => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<AbstractPlatformLobby>(self).mCreateLobbyDataFunc?.Invoke()));
-        Il2CppHost.Define<CreateLobbyException>(100663532, (self, args) => { Il2CppHost.Set(self, "_message", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
-        Il2CppHost.Define<JoinLobbyException>(100663533, (self, args) => { Il2CppHost.Set(self, "_message", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        ReturnField<AbstractPlatformLobby>(100663511, "mPendingLobbyInvite");
+        StoreArgument<AbstractPlatformLobby>(100663515, "mCreateLobbyDataFunc");
+        Il2CppHost.Define<AbstractPlatformLobby>(100663516, (self, args) => Ptr(Il2CppObjectPool.Get<AbstractPlatformLobby>(self).mCreateLobbyDataFunc?.Invoke()));
+        StoreArgument<CreateLobbyException>(100663532, "_message");
+        StoreArgument<JoinLobbyException>(100663533, "_message");
 
         // Achievements: unlocking records the achievement once and tells the listener.
         Il2CppHost.Define<AbstractPlatformAchievements>(100663326, (self, args) => Self<AbstractPlatformAchievements>(self, a => a.mUnlockedAchievements = new Il2CppSystem.Collections.Generic.List<EPlatformAchievement>()));
@@ -212,16 +219,16 @@ public static partial class GameHost
         Il2CppHost.Define<AbstractPlatformAchievements>(100663330, (self, args) =>
             Il2CppHost.Box(Array.IndexOf(Il2CppObjectPool.Get<AbstractPlatformAchievements>(self).mUnlockedAchievements.ToArray(), Il2CppObjectPool.Get<EPlatformAchievement>(Il2CppHost.Arg(args, 0))) >= 0));
         Il2CppHost.Define<AbstractPlatformAchievements>(100663331, (self, args) => Self<AbstractPlatformAchievements>(self, a => a.mUnlockedAchievements = new Il2CppSystem.Collections.Generic.List<EPlatformAchievement>()));
-        Il2CppHost.Define<AbstractPlatformAchievements>(100663324, (self, args) => { Il2CppHost.Set(self, "OnAchievementUnlocked", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<AbstractPlatformAchievements>(100663324, "OnAchievementUnlocked");
 
         // Leaderboards: ten entries to show; entries, rank answers and errors hold what they are given.
         Il2CppHost.Define<AbstractPlatformLeaderboards>(100663386, (self, args) => { Il2CppHost.Set(self, "mEntriesToShow", 10); return IntPtr.Zero; });
-        Il2CppHost.Define<PlatformLeaderboardException>(100663388, (self, args) => { Il2CppHost.Set(self, "_message", Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+        StoreArgument<PlatformLeaderboardException>(100663388, "_message");
 
         // Marketplace: a billing stand-in, so no durable is owned.
         Il2CppHost.Define<AbstractPlatformMarketplace>(100663419, (self, args) => new UniTask<bool>(false).Pointer);
-        Il2CppHost.Define<MarketplaceDurable>(100663424, (self, args) => Il2CppHost.Get<IntPtr>(self, "mProductName"));
-        Il2CppHost.Define<MarketplaceDurable>(100663425, (self, args) => Il2CppHost.Get<IntPtr>(self, "mXboxStoreId"));
+        ReturnField<MarketplaceDurable>(100663424, "mProductName");
+        ReturnField<MarketplaceDurable>(100663425, "mXboxStoreId");
         Il2CppHost.Define<MarketplaceDurable>(100663426, (self, args) => Il2CppHost.Box(Il2CppHost.Get<uint>(self, "mSteamStoreId")));
 
         // Rich presence: entries hold their ids; a native presence keeps the last Steam id set.
@@ -232,10 +239,10 @@ public static partial class GameHost
             e.mEpicPresenceText = Text(args, 2);
             e.mPS4PresenceData = Il2CppObjectPool.Get<PS4RichPresenceEntry>(Il2CppHost.Arg(args, 3));
         }));
-        Il2CppHost.Define<RichPresenceEntry>(100663305, (self, args) => Il2CppHost.Get<IntPtr>(self, "mXboxPresenceId"));
-        Il2CppHost.Define<RichPresenceEntry>(100663306, (self, args) => Il2CppHost.Get<IntPtr>(self, "mSteamPresenceId"));
-        Il2CppHost.Define<RichPresenceEntry>(100663307, (self, args) => Il2CppHost.Get<IntPtr>(self, "mEpicPresenceText"));
-        Il2CppHost.Define<RichPresenceEntry>(100663308, (self, args) => Il2CppHost.Get<IntPtr>(self, "mPS4PresenceData"));
+        ReturnField<RichPresenceEntry>(100663305, "mXboxPresenceId");
+        ReturnField<RichPresenceEntry>(100663306, "mSteamPresenceId");
+        ReturnField<RichPresenceEntry>(100663307, "mEpicPresenceText");
+        ReturnField<RichPresenceEntry>(100663308, "mPS4PresenceData");
         Il2CppHost.Define<PS4RichPresenceEntry>(100663309, (self, args) => Self<PS4RichPresenceEntry>(self, e => e.languageData = new Il2CppSystem.Collections.Generic.List<PS4RichPresenceEntryLanguage>()));
         Il2CppHost.Define<AbstractPlatformRichPresence>(100663427, (self, args) => { Presence = new RichPresenceEntry(Il2CppHost.Arg(args, 0)).SteamPresenceId; return Done; });
     }

@@ -93,23 +93,18 @@ public static unsafe class NativeRuntime
         return klass;
     }
 
-    public static NativeClass Class(IntPtr pointer)
+    private static T Known<T>(Dictionary<IntPtr, T> table, IntPtr pointer, string what)
     {
         lock (Gate)
         {
-            if (pointer != IntPtr.Zero && Classes.TryGetValue(pointer, out NativeClass klass)) return klass;
+            if (table.TryGetValue(pointer, out T found)) return found;
         }
-        throw new InvalidOperationException("Not a class known to the runtime: 0x" + pointer.ToString("x"));
+        throw new InvalidOperationException("Not a " + what + " known to the runtime: 0x" + pointer.ToString("x"));
     }
 
-    public static NativeClass ClassOfType(IntPtr type)
-    {
-        lock (Gate)
-        {
-            if (ClassesByType.TryGetValue(type, out NativeClass klass)) return klass;
-        }
-        throw new InvalidOperationException("Not a type known to the runtime: 0x" + type.ToString("x"));
-    }
+    public static NativeClass Class(IntPtr pointer) => Known(Classes, pointer, "class");
+
+    public static NativeClass ClassOfType(IntPtr type) => Known(ClassesByType, type, "type");
 
     public static NativeClass NestedClass(IntPtr outer, string name)
     {
@@ -195,14 +190,7 @@ public static unsafe class NativeRuntime
         }
     }
 
-    public static NativeField Field(IntPtr pointer)
-    {
-        lock (Gate)
-        {
-            if (Fields.TryGetValue(pointer, out NativeField field)) return field;
-        }
-        throw new InvalidOperationException("Not a field known to the runtime: 0x" + pointer.ToString("x"));
-    }
+    public static NativeField Field(IntPtr pointer) => Known(Fields, pointer, "field");
 
     public static NativeMethod GetMethodByToken(IntPtr klassPointer, uint token)
     {
@@ -231,14 +219,7 @@ public static unsafe class NativeRuntime
         }
     }
 
-    public static NativeMethod Method(IntPtr pointer)
-    {
-        lock (Gate)
-        {
-            if (pointer != IntPtr.Zero && Methods.TryGetValue(pointer, out NativeMethod method)) return method;
-        }
-        throw new InvalidOperationException("Not a method known to the runtime: 0x" + pointer.ToString("x"));
-    }
+    public static NativeMethod Method(IntPtr pointer) => Known(Methods, pointer, "method");
 
     public static NativeMethod MakeGenericMethod(NativeMethod definition, NativeClass[] arguments)
     {
