@@ -26,6 +26,10 @@ public static partial class GameHost
     /// <summary>Steam presence id last set on a native rich presence.</summary>
     public static string Presence;
 
+    /// <summary>Achievements each native achievements object has unlocked on the platform,
+    /// apart from its cache.</summary>
+    public static readonly Dictionary<IntPtr, List<IntPtr>> UnlockedOnPlatform = new();
+
     /// <summary>Whether the device's network is up.</summary>
     public static bool Online = true;
 
@@ -40,6 +44,21 @@ public static partial class GameHost
     /// <summary>A body that stores its one argument in a field of the object.</summary>
     private static void StoreArgument<T>(uint token, string field) =>
         Il2CppHost.Define<T>(token, (self, args) => { Il2CppHost.Set(self, field, Il2CppHost.Arg(args, 0)); return IntPtr.Zero; });
+
+    /// <summary>A body that clears a field of the object if it holds the one argument.</summary>
+    private static void ClearArgument<T>(uint token, string field) => Il2CppHost.Define<T>(token, (self, args) =>
+    {
+        if (Il2CppHost.Get<IntPtr>(self, field) == Il2CppHost.Arg(args, 0)) Il2CppHost.Set(self, field, IntPtr.Zero);
+        return IntPtr.Zero;
+    });
+
+    /// <summary>Reads a file from the cache's storage into its cache; null when there is none.</summary>
+    private static Il2CppStructArray<byte> Preload(SaveDataCache cache, string fileName, string subFolder)
+    {
+        var data = cache.storage.LoadData(fileName, subFolder).GetAwaiter().GetResult();
+        if (data != null) cache.dataCache[subFolder + fileName] = data;
+        return data;
+    }
 
     /// <summary>A body that returns a reference field of the object.</summary>
     private static void ReturnField<T>(uint token, string field) => Il2CppHost.Define<T>(token, (self, args) => Il2CppHost.Get<IntPtr>(self, field));
@@ -104,6 +123,9 @@ public static partial class GameHost
         Il2CppHost.Define<MockedPlatformCore>(100663302, (self, args) => { PlatformUtils.CaptureMainThread(); return IntPtr.Zero; });
         Il2CppHost.Define<AbstractPlatformCore>(100663362, (self, args) => Il2CppHost.Call(self, Il2CppHost.Method<AbstractPlatformLogic>(100663393)));
         StoreArgument<AbstractPlatformCore>(100663357, "OnResuming");
+        ClearArgument<AbstractPlatformCore>(100663358, "OnResuming");
+        StoreArgument<AbstractPlatformCore>(100663359, "OnOverlayShownChanged");
+        ClearArgument<AbstractPlatformCore>(100663360, "OnOverlayShownChanged");
         Il2CppHost.Define<AbstractPlatformCore>(100663364, (self, args) =>
         {
             var core = Il2CppObjectPool.Get<AbstractPlatformCore>(self);
@@ -142,7 +164,15 @@ public static partial class GameHost
         Il2CppHost.Define<MockedPlatformUsers>(100663326, (self, args) => Il2CppHost.Box(Il2CppHost.Get<bool>(self, "mHasUser")));
         Il2CppHost.Define<MockedPlatformUsers>(100663329, (self, args) => Il2CppHost.Box(AuthTypes.None));
         Il2CppHost.Define<MockedPlatformUsers>(100663330, (self, args) => Il2CppHost.Box(Il2CppHost.Get<bool>(self, "mHasUser") ? MockedUserId : 0UL));
+        // The mocked user holds no auth ticket (nothing hands one out), so cleaning up leaves the user as is.
+        Il2CppHost.Define<MockedPlatformUsers>(100663328, (self, args) => IntPtr.Zero);
         StoreArgument<AbstractPlatformUsers>(100663446, "UserLoggedOut");
+        ClearArgument<AbstractPlatformUsers>(100663447, "UserLoggedOut");
+        // No privilege service stands behind the users: a signed-in user has crossplay and UGC
+        // privileges, and refreshing them has nothing to fetch.
+        foreach (uint privilege in new uint[] { 100663456, 100663458 })
+            Il2CppHost.Define<AbstractPlatformUsers>(privilege, (self, args) => Il2CppHost.Box(Il2CppObjectPool.Get<AbstractPlatformUsers>(self).HasUser));
+        Il2CppHost.Define<AbstractPlatformUsers>(100663457, (self, args) => Done);
         Il2CppHost.Define<AbstractPlatformUsers>(100663455, (self, args) => { Il2CppObjectPool.Get<AbstractPlatformUsers>(self).UserLoggedOut?.Invoke().GetAwaiter().GetResult(); return Done; });
 
         // Storage: files in memory, by path; saving no data fails with OTHER.
@@ -172,16 +202,33 @@ public static partial class GameHost
         Il2CppHost.Define<SaveDataCache>(100663312, (self, args) =>
         {
             var cache = Il2CppObjectPool.Get<SaveDataCache>(self);
-            if (!cache.dataCache.TryGetValue(Text(args, 1) + Text(args, 0), out var data))
-            {
-                data = cache.storage.LoadData(Text(args, 0), Text(args, 1)).GetAwaiter().GetResult();
-                if (data != null) cache.dataCache[Text(args, 1) + Text(args, 0)] = data;
-            }
-            return Ptr(data);
+            return Ptr(cache.dataCache.TryGetValue(Text(args, 1) + Text(args, 0), out var data) ? data : Preload(cache, Text(args, 0), Text(args, 1)));
+        });
+        Il2CppHost.Define<SaveDataCache>(100663311, (self, args) => { Preload(Il2CppObjectPool.Get<SaveDataCache>(self), Text(args, 0), Text(args, 1)); return Done; });
+        Il2CppHost.Define<SaveDataCache>(100663315, (self, args) => Self<SaveDataCache>(self, cache =>
+        {
+            cache.dataCache.Remove(Text(args, 1) + Text(args, 0));
+            StoredFiles.Remove((cache.storage.Pointer, Text(args, 1) + Text(args, 0)));
+        }));
+        // The cached files right in the folder, each under its name within the folder.
+        Il2CppHost.Define<SaveDataCache>(100663313, (self, args) =>
+        {
+            string folder = Text(args, 0);
+            var entries = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppStructArray<byte>>>();
+            foreach (var (key, data) in Il2CppObjectPool.Get<SaveDataCache>(self).dataCache)
+                if (key.StartsWith(folder, StringComparison.Ordinal) && key.IndexOf('/', folder.Length) < 0)
+                    entries.Add(new Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppStructArray<byte>>(key.Substring(folder.Length), data));
+            return entries.Pointer;
         });
 
         // Lobby: joining needs a lobby id; joined and created lobbies tell their listeners.
+        StoreArgument<AbstractPlatformLobby>(100663490, "LobbyInviteAccepted");
+        ClearArgument<AbstractPlatformLobby>(100663491, "LobbyInviteAccepted");
         StoreArgument<AbstractPlatformLobby>(100663492, "LobbyJoinedSuccesfully");
+        ClearArgument<AbstractPlatformLobby>(100663493, "LobbyJoinedSuccesfully");
+        StoreArgument<AbstractPlatformLobby>(100663494, "LobbyCreatedSuccesfully");
+        ClearArgument<AbstractPlatformLobby>(100663495, "LobbyCreatedSuccesfully");
+        Il2CppHost.Define<AbstractPlatformLobby>(100663510, (self, args) => Self<AbstractPlatformLobby>(self, lobby => lobby.LobbyCreatedSuccesfully?.Invoke()));
         Il2CppHost.Define<AbstractPlatformLobby>(100663508, (self, args) => Il2CppHost.Box(!string.IsNullOrEmpty(Text(args, 0))));
         Il2CppHost.Define<AbstractPlatformLobby>(100663497, (self, args) =>
         {
@@ -193,13 +240,27 @@ public static partial class GameHost
         });
         Il2CppHost.Define<AbstractPlatformLobby>(100663509, (self, args) => Self<AbstractPlatformLobby>(self, lobby => lobby.LobbyJoinedSuccesfully?.Invoke()));
         Il2CppHost.Define<AbstractPlatformLobby>(100663502, (self, args) => { Il2CppHost.Set(self, "mCurrentLobbyData", IntPtr.Zero); return Done; });
-        Il2CppHost.Define<AbstractPlatformLobby>(100663503, (self, args) => { Il2CppHost.Set(self, "mCurrentLobbyData", Il2CppHost.Arg(args, 0)); return Done; });
+        foreach (uint setData in new uint[] { 100663503, 100663504 })
+            Il2CppHost.Define<AbstractPlatformLobby>(setData, (self, args) => { Il2CppHost.Set(self, "mCurrentLobbyData", Il2CppHost.Arg(args, 0)); return Done; });
         ReturnField<AbstractPlatformLobby>(100663512, "mCurrentLobbyData");
         StoreArgument<AbstractPlatformLobby>(100663506, "mPendingLobbyInvite");
         Il2CppHost.Define<AbstractPlatformLobby>(100663507, (self, args) => { Il2CppHost.Set(self, "mPendingLobbyInvite", IntPtr.Zero); return IntPtr.Zero; });
         ReturnField<AbstractPlatformLobby>(100663511, "mPendingLobbyInvite");
         StoreArgument<AbstractPlatformLobby>(100663515, "mCreateLobbyDataFunc");
         Il2CppHost.Define<AbstractPlatformLobby>(100663516, (self, args) => Ptr(Il2CppObjectPool.Get<AbstractPlatformLobby>(self).mCreateLobbyDataFunc?.Invoke()));
+        // Lobby data as text: the FULL_DATA key, then one "key=value" line per field.
+        LobbyData.ROOM_NAME = "RoomName";
+        LobbyData.FULL_DATA = "FullData";
+        Il2CppHost.Define<LobbyData>(100663530, (self, args) =>
+            Ptr(new Il2CppStructArray<byte>(System.Text.Encoding.UTF8.GetBytes(LobbyData.FULL_DATA + "\n" + LobbyData.ROOM_NAME + "=" + Il2CppObjectPool.Get<LobbyData>(self).roomName))));
+        Il2CppHost.Define<LobbyData>(100663529, (self, args) =>
+        {
+            string[] lines = System.Text.Encoding.UTF8.GetString(new Il2CppStructArray<byte>(Il2CppHost.Arg(args, 0)).ToArray()).Split('\n');
+            if (lines[0] != LobbyData.FULL_DATA) return Il2CppHost.Throw("not lobby data");
+            foreach (string line in lines)
+                if (line.StartsWith(LobbyData.ROOM_NAME + "=", StringComparison.Ordinal)) Il2CppObjectPool.Get<LobbyData>(self).roomName = line.Substring(LobbyData.ROOM_NAME.Length + 1);
+            return IntPtr.Zero;
+        });
         StoreArgument<CreateLobbyException>(100663532, "_message");
         StoreArgument<JoinLobbyException>(100663533, "_message");
 
@@ -213,6 +274,8 @@ public static partial class GameHost
             var achievement = Il2CppObjectPool.Get<EPlatformAchievement>(Il2CppHost.Arg(args, 0));
             if (a.IsAchievementUnlocked(achievement) || a.mAchievementProgressLocked) return Done;
             a.mUnlockedAchievements.Add(achievement);
+            if (!UnlockedOnPlatform.TryGetValue(self, out var onPlatform)) UnlockedOnPlatform[self] = onPlatform = new List<IntPtr>();
+            if (!onPlatform.Contains(achievement.Pointer)) onPlatform.Add(achievement.Pointer);
             a.OnAchievementUnlocked?.Invoke(MockedUserId, achievement);
             return Done;
         });
@@ -220,6 +283,15 @@ public static partial class GameHost
             Il2CppHost.Box(Array.IndexOf(Il2CppObjectPool.Get<AbstractPlatformAchievements>(self).mUnlockedAchievements.ToArray(), Il2CppObjectPool.Get<EPlatformAchievement>(Il2CppHost.Arg(args, 0))) >= 0));
         Il2CppHost.Define<AbstractPlatformAchievements>(100663331, (self, args) => Self<AbstractPlatformAchievements>(self, a => a.mUnlockedAchievements = new Il2CppSystem.Collections.Generic.List<EPlatformAchievement>()));
         StoreArgument<AbstractPlatformAchievements>(100663324, "OnAchievementUnlocked");
+        ClearArgument<AbstractPlatformAchievements>(100663325, "OnAchievementUnlocked");
+        // Fetching fills the cache again with what the platform has unlocked.
+        Il2CppHost.Define<AbstractPlatformAchievements>(100663329, (self, args) =>
+        {
+            var a = Il2CppObjectPool.Get<AbstractPlatformAchievements>(self);
+            a.mUnlockedAchievements = new Il2CppSystem.Collections.Generic.List<EPlatformAchievement>();
+            foreach (IntPtr achievement in UnlockedOnPlatform.GetValueOrDefault(self, new List<IntPtr>())) a.mUnlockedAchievements.Add(Il2CppObjectPool.Get<EPlatformAchievement>(achievement));
+            return Done;
+        });
 
         // Leaderboards: ten entries to show; entries, rank answers and errors hold what they are given.
         Il2CppHost.Define<AbstractPlatformLeaderboards>(100663386, (self, args) => { Il2CppHost.Set(self, "mEntriesToShow", 10); return IntPtr.Zero; });

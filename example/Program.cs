@@ -5,6 +5,7 @@
 using System;
 using System.IO;
 using System.Text;
+using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Melvara.Encryption;
 using Melvara.Porting.Addon;
@@ -69,10 +70,21 @@ public static class Program
         Console.WriteLine("4. core, logic and environment");
         AbstractPlatformCore core = PlatformManager.Core;
         int resumed = 0;
-        core.add_OnResuming((Action)(() => resumed++));
+        Il2CppSystem.Action onResuming = (Action)(() => resumed++);
+        core.add_OnResuming(onResuming);
+        core.CallOnResuming();
+        core.remove_OnResuming((Action)(() => resumed++));
+        core.CallOnResuming();
+        core.remove_OnResuming(onResuming);
         core.CallOnResuming();
         Console.WriteLine("   sanitized: '" + core.AsyncSanitizedString("  hello   world ").GetAwaiter().GetResult() + "', language: " + core.AccountLanguage
-            + ", resumed: " + resumed + ", main thread captured: " + (PlatformUtils.MainThread != null));
+            + ", resumed: " + resumed + " (removing a listener never added kept it), main thread captured: " + (PlatformUtils.MainThread != null));
+        string overlay = "never";
+        Il2CppSystem.Action<bool> onOverlay = (Action<bool>)(shown => overlay = shown ? "shown" : "hidden");
+        core.add_OnOverlayShownChanged(onOverlay);
+        core.OnOverlayShownChanged?.Invoke(true);
+        core.remove_OnOverlayShownChanged(onOverlay);
+        Console.WriteLine("   overlay: " + overlay + ", overlay listener after remove: " + (core.OnOverlayShownChanged == null ? "none" : "kept"));
         Console.WriteLine("   logic platform set: " + (core.mPlatform?.Pointer == manager.Platform.Pointer));
         AbstractPlatformEnvironment environment = PlatformManager.Environment;
         Console.WriteLine("   environment: " + environment.CurrentEnvironment + ", cheats disabled: " + environment.CheatsDisabled
@@ -84,7 +96,17 @@ public static class Program
             + ", fetching: " + EUserFetchingType.Persistent);
         var auth = new BaseAuthValues { authType = AuthTypes.Steam, token = "ticket-42" };
         Console.WriteLine("   auth: " + auth.authType + " " + auth.token);
+        users.RefreshPriviledges().GetAwaiter().GetResult();
+        users.CleanupAuth();
+        int loggedOut = 0;
+        Il2CppSystem.Func<UniTask> onLogout = (Func<UniTask>)(() => { loggedOut++; return new UniTask(); });
+        users.add_UserLoggedOut(onLogout);
+        users.DispatchLogout().GetAwaiter().GetResult();
+        users.remove_UserLoggedOut(onLogout);
+        users.DispatchLogout().GetAwaiter().GetResult();
+        Console.WriteLine("   crossplay: " + users.HasCrossplayPrivilege() + ", UGC: " + users.HasUGCPriviledges() + ", logouts told: " + loggedOut + " of 2");
         users.RevokeMainUser();
+        Console.WriteLine("   after revoke crossplay: " + users.HasCrossplayPrivilege() + ", UGC: " + users.HasUGCPriviledges());
         try { users.RevokeMainUser(); }
         catch (Il2CppException e) { var error = new AuthException(e.NativeException); Console.WriteLine("   revoke again: " + error.mLocalizedMessage + " (show: " + error.mShouldShowError + ")"); }
 
@@ -99,6 +121,15 @@ public static class Program
         Console.WriteLine("   entry: " + entry.fileName + " " + entry.fileType + ", storage type: " + EStorageType.CLOUD);
         cache.SaveData("options.sav", Encoding.UTF8.GetBytes("volume=7"));
         Console.WriteLine("   cache: " + Encoding.UTF8.GetString(cache.GetData("options.sav").ToArray()) + ", stored: " + Encoding.UTF8.GetString(storage.LoadData("options.sav").GetAwaiter().GetResult().ToArray()));
+        cache.SaveData("slot2.sav", Encoding.UTF8.GetBytes("level=5"), "saves/");
+        cache.SaveData("old.sav", Encoding.UTF8.GetBytes("level=1"), "saves/");
+        cache.PreloadData("slot1.sav", "saves/").GetAwaiter().GetResult();
+        cache.PreloadData("missing.sav", "saves/").GetAwaiter().GetResult();
+        cache.DeleteData("old.sav", "saves/");
+        cache.DeleteData("never-saved.sav", "saves/");
+        Console.WriteLine("   cache folder saves/: " + string.Join(", ", Array.ConvertAll(cache.GetAllEntriesInFolder("saves/").ToArray(), e => e.Key + "=" + Encoding.UTF8.GetString(e.Value.ToArray())))
+            + "; deleted old.sav readable: " + (cache.GetData("old.sav", "saves/") != null) + ", stored: " + (storage.LoadData("old.sav", "saves/").GetAwaiter().GetResult() != null)
+            + ", entries in empty/: " + cache.GetAllEntriesInFolder("empty/").Count);
         PlayerPrefExtension.fileName = Path.Combine(Path.GetTempPath(), "example-prefs.dat");
         File.WriteAllText(PlayerPrefExtension.fileName, "music=on");
         var prefs = new PlayerPrefExtension();
@@ -119,6 +150,23 @@ public static class Program
             + ", solo: " + lobby.CreateSoloLobby);
         try { lobby.JoinLobby(""); }
         catch (Il2CppException e) { Console.WriteLine("   join without id: " + new JoinLobbyException(e.NativeException).Message); }
+        int created = 0, invites = 0;
+        Il2CppSystem.Action onCreated = (Action)(() => created++), onInvite = (Action)(() => invites++);
+        lobby.add_LobbyCreatedSuccesfully(onCreated);
+        lobby.add_LobbyInviteAccepted(onInvite);
+        lobby.remove_LobbyInviteAccepted(onInvite);
+        lobby.LeaveLobby().GetAwaiter().GetResult();
+        lobby.SetLobbyDataPreCreation(new LobbyData { roomName = "room-8" }).GetAwaiter().GetResult();
+        lobby.CreatedLobby();
+        lobby.remove_LobbyCreatedSuccesfully(onCreated);
+        lobby.CreatedLobby();
+        Console.WriteLine("   created " + created + " time(s) of 2 (listener removed), room: " + lobby.CurrentLobbyData.roomName + ", invite listener: " + (lobby.LobbyInviteAccepted == null ? "none" : "kept"));
+        byte[] lobbyBytes = lobby.CurrentLobbyData.Serialize().ToArray();
+        var received = new LobbyData();
+        received.Deserialize(lobbyBytes);
+        Console.WriteLine("   lobby data bytes: " + Encoding.UTF8.GetString(lobbyBytes).Replace("\n", "|") + " -> room: " + received.roomName);
+        try { received.Deserialize(Encoding.UTF8.GetBytes("room-9")); }
+        catch (Il2CppException e) { Console.WriteLine("   deserialize other bytes: " + e.Message + ", room still: " + received.roomName); }
         Console.WriteLine("   create error: " + new CreateLobbyException("lobby full").Message);
 
         Console.WriteLine("8. achievements");
@@ -128,11 +176,18 @@ public static class Program
         EPlatformAchievement.ALL_ACHIEVEMENTS.Add(firstWin);
         EPlatformAchievement.ALL_ACHIEVEMENTS.Add(explorer);
         AbstractPlatformAchievements achievements = PlatformManager.Achievements;
-        achievements.add_OnAchievementUnlocked((Action<ulong, EPlatformAchievement>)((user, a) => Console.WriteLine("   unlocked for " + user + ": " + a.Name)));
+        Il2CppSystem.Action<ulong, EPlatformAchievement> onUnlocked = (Action<ulong, EPlatformAchievement>)((user, a) => Console.WriteLine("   unlocked for " + user + ": " + a.Name));
+        achievements.add_OnAchievementUnlocked(onUnlocked);
         achievements.UnlockAchievement(firstWin);
         achievements.UnlockAchievement(firstWin);
         Console.WriteLine("   unlocked: " + achievements.IsAchievementUnlocked(firstWin) + "/" + achievements.IsAchievementUnlocked(explorer)
             + ", stat tracked: " + string.Join(",", EPlatformAchievement.StatTrackedAchievementStorageNames.ToArray()));
+        achievements.remove_OnAchievementUnlocked(onUnlocked);
+        achievements.UnlockAchievement(explorer);
+        achievements.ClearCachedAchievements();
+        Console.WriteLine("   cache cleared: " + achievements.IsAchievementUnlocked(firstWin) + "/" + achievements.IsAchievementUnlocked(explorer));
+        achievements.AsyncFetchAchievements().GetAwaiter().GetResult();
+        Console.WriteLine("   fetched from the platform: " + achievements.IsAchievementUnlocked(firstWin) + "/" + achievements.IsAchievementUnlocked(explorer) + " (Explorer unlocked with no listener)");
 
         Console.WriteLine("9. leaderboards");
         var rank = new GetPlayerRankResponse { playerEntry = new PlatformLeaderboardEntry { rank = 3, name = "MockedUser", score = 1200L }, totalEntries = 50 };

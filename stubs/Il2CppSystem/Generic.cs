@@ -86,6 +86,8 @@ namespace Il2CppSystem.Collections.Generic
 
         public T this[int index] => Items[index];
 
+        public int Count => Items.Count;
+
         public void Add(T item) => Items.Add(item);
 
         public bool Remove(T item) => Items.Remove(item);
@@ -108,11 +110,21 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
+
+        public bool Remove(TKey key) => Items.Remove(key);
+
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Items.GetEnumerator();
     }
 
     public class KeyValuePair<TKey, TValue> : ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
+
+        public KeyValuePair(TKey key, TValue value) : base(Backing<Tuple<TKey, TValue>>.New("System.Collections.Generic", "KeyValuePair`2", Tuple.Create(key, value))) { }
+
+        public TKey Key => Backing<Tuple<TKey, TValue>>.Of(Pointer).Item1;
+
+        public TValue Value => Backing<Tuple<TKey, TValue>>.Of(Pointer).Item2;
     }
 }
 

@@ -112,6 +112,16 @@ public class PlatformTests
         cache.SaveData("c.sav", new byte[] { 3 });
         Assert.Equal(new byte[] { 3 }, storage.LoadData("c.sav").GetAwaiter().GetResult().ToArray());
         Assert.Equal(new byte[] { 3 }, cache.GetData("c.sav").ToArray());
+        cache.SaveData("d.sav", new byte[] { 4 }, "one/");
+        cache.SaveData("e.sav", new byte[] { 5 }, "one/two/");
+        cache.PreloadData("a.sav", "one/").GetAwaiter().GetResult();
+        cache.DeleteData("d.sav", "one/");
+        Assert.Null(cache.GetData("d.sav", "one/"));
+        Assert.Null(storage.LoadData("d.sav", "one/").GetAwaiter().GetResult());
+        var entries = cache.GetAllEntriesInFolder("one/").ToArray();
+        Assert.Equal(new[] { "a.sav" }, Array.ConvertAll(entries, e => e.Key));
+        Assert.Equal(new byte[] { 1, 2 }, entries[0].Value.ToArray());
+        Assert.Equal(0, cache.GetAllEntriesInFolder("none/").Count);
     }
 
     [Fact]

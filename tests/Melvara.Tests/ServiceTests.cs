@@ -28,6 +28,10 @@ public class ServiceTests
         Assert.Equal("r1", lobby.CurrentLobbyData.roomName);
         var error = new JoinLobbyException(Assert.Throws<Il2CppException>(() => lobby.JoinLobby("")).NativeException);
         Assert.Contains("cannot join", error.Message);
+        var copy = new LobbyData();
+        copy.Deserialize(lobby.CurrentLobbyData.Serialize());
+        Assert.Equal("r1", copy.roomName);
+        Assert.Throws<Il2CppException>(() => copy.Deserialize(new byte[] { 1 }));
         Assert.Empty(lobby.GetAllFriends().GetAwaiter().GetResult());
         Assert.False(lobby.CreateSoloLobby);
     }
