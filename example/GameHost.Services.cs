@@ -207,8 +207,9 @@ public static partial class GameHost
         Il2CppHost.Define<SaveDataCache>(100663311, (self, args) => { Preload(Il2CppObjectPool.Get<SaveDataCache>(self), Text(args, 0), Text(args, 1)); return Done; });
         Il2CppHost.Define<SaveDataCache>(100663315, (self, args) => Self<SaveDataCache>(self, cache =>
         {
-            cache.dataCache.Remove(Text(args, 1) + Text(args, 0));
-            StoredFiles.Remove((cache.storage.Pointer, Text(args, 1) + Text(args, 0)));
+            string path = Text(args, 1) + Text(args, 0);
+            cache.dataCache.Remove(path);
+            StoredFiles.Remove((cache.storage.Pointer, path));
         }));
         // The cached files right in the folder, each under its name within the folder.
         Il2CppHost.Define<SaveDataCache>(100663313, (self, args) =>
@@ -288,7 +289,7 @@ public static partial class GameHost
         Il2CppHost.Define<AbstractPlatformAchievements>(100663329, (self, args) =>
         {
             var a = Il2CppObjectPool.Get<AbstractPlatformAchievements>(self);
-            a.mUnlockedAchievements = new Il2CppSystem.Collections.Generic.List<EPlatformAchievement>();
+            a.ClearCachedAchievements();
             foreach (IntPtr achievement in UnlockedOnPlatform.GetValueOrDefault(self, new List<IntPtr>())) a.mUnlockedAchievements.Add(Il2CppObjectPool.Get<EPlatformAchievement>(achievement));
             return Done;
         });
