@@ -17,7 +17,7 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1276)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1276")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 2520)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2520")]
 	public struct ValueTypeNPrivateSealed1
 	{

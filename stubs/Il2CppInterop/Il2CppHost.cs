@@ -81,7 +81,8 @@ public static unsafe class Il2CppHost
     public static void SetStatic<T>(IntPtr klass, string name, T value) where T : unmanaged
     {
         NativeField field = NativeRuntime.GetField(klass, name);
-        field.StaticSize = sizeof(T) < NativeRuntime.SlotSize ? sizeof(T) : NativeRuntime.SlotSize;
+        if (sizeof(T) > NativeRuntime.SlotSize) field.StaticStorage = NativeRuntime.Alloc(sizeof(T));
+        field.StaticSize = sizeof(T);
         *(T*)field.StaticStorage = value;
     }
 

@@ -64,7 +64,7 @@ public static unsafe class NativeRuntime
     private static readonly Dictionary<(IntPtr, string), uint> MethodsByName = new();
     private static readonly Dictionary<string, NativeClass> GenericClasses = new();
 
-    private static IntPtr Alloc(int size)
+    internal static IntPtr Alloc(int size)
     {
         IntPtr p = Marshal.AllocHGlobal(size);
         new Span<byte>((void*)p, size).Clear();

@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Text;
 using Il2CppInterop.Runtime;
 using Melvara.Encryption;
@@ -28,6 +30,24 @@ public class PlatformTests
         Assert.Equal(new byte[32], aes.mAesKeyBytes.ToArray());
         aes.ChangeKey(new string('k', 32), EncryptionKeyEncoding.UTF8);
         Assert.Equal(Encoding.UTF8.GetBytes(new string('k', 32)), aes.mAesKeyBytes.ToArray());
+    }
+
+    [InlineArray(1276)] private struct Bytes1276 { private byte first; }
+    [InlineArray(2520)] private struct Bytes2520 { private byte first; }
+
+    [Fact]
+    public void PrivateImplementationDetailsHandBackEachStaticBlobWhole()
+    {
+        IntPtr details = Il2CppHost.Class<_PrivateImplementationDetails_>();
+        Bytes1276 small = default;
+        Bytes2520 large = default;
+        for (int i = 0; i < 2520; i++) { if (i < 1276) small[i] = (byte)i; large[i] = (byte)(i * 7); }
+        Il2CppHost.SetStatic(details, "054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B", small);
+        Il2CppHost.SetStatic(details, "5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7", large);
+        var first = _PrivateImplementationDetails_._054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B;
+        var second = _PrivateImplementationDetails_._5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7;
+        Assert.Equal(((ReadOnlySpan<byte>)small).ToArray(), MemoryMarshal.AsBytes(MemoryMarshal.CreateReadOnlySpan(ref first, 1)).ToArray());
+        Assert.Equal(((ReadOnlySpan<byte>)large).ToArray(), MemoryMarshal.AsBytes(MemoryMarshal.CreateReadOnlySpan(ref second, 1)).ToArray());
     }
 
     [Fact]
