@@ -65,68 +65,67 @@ namespace Melvara.Porting.Logs
             // The returned pointer is discarded. The call is made only for its throw when the
             // wrapper has no native object, which happens before the message is converted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // One slot holds the argument: a pointer to a native string copy of `aMessage`.
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
             // `il2cpp_object_get_virtual_method` picks the implementation on the receiver's actual
-            // class, so whichever native logger this wraps handles the call. The return pointer is
-            // unused for a void method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Error_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            // class, so whichever native logger this wraps handles the call.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Error_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // A non-zero exception pointer means the native logger threw, and it is raised here as
             // a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         public virtual unsafe void Info(string aMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Info_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Info_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         public virtual unsafe void Debug(string aMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Debug_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Debug_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         public virtual unsafe void Exception(string aMessage, Il2CppSystem.Exception aException)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Two slots hold the arguments in parameter order: the message string, then the
             // exception object.
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
+            void** args = stackalloc void*[2];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
             // The non-throwing conversion is used here, so a null `aException` is passed to the
             // native logger as a zero pointer.
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(aException);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exception_Public_Abstract_Virtual_New_Void_String_Exception_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(aException);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exception_Public_Abstract_Virtual_New_Void_String_Exception_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         public virtual unsafe void Warn(string aMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Warn_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(aMessage);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Warn_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // As with the other levels, an exception thrown inside the native `Warn` surfaces to
             // the caller as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -35,14 +35,13 @@ public partial class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyst
     [CallerCount(0)]
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
-        IntPtr intPtr = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // The native constructor takes no parameters, so no argument array is built and a null
         // pointer is passed.
-        void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A non-zero exception pointer means the native constructor threw, and it is rethrown here
         // as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public UnitySourceGeneratedAssemblyMonoScriptTypes_v1(IntPtr pointer) : base(pointer)
@@ -53,14 +52,13 @@ public partial class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyst
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726302, XrefRangeEnd = 726310, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe MonoScriptData Get()
     {
-        IntPtr intPtr = IntPtr.Zero;
-        void** ptr = null;
+        IntPtr exc = IntPtr.Zero;
         // The method is static, so `IntPtr.Zero` is passed as the receiver and the argument array
         // is null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A struct result from `il2cpp_runtime_invoke` comes back as a boxed object, and the
         // wrapper points at that box.
-        return new MonoScriptData(intPtr2);
+        return new MonoScriptData(result);
     }
 }

@@ -40,12 +40,12 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
         {
             // Reinterprets the memory at that address as PlatformLogLevel; the managed enum must
             // be the same size as the native field for the read to be correct.
-            return *(PlatformLogLevel*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLogLevel));
+            return *(PlatformLogLevel*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLogLevel));
         }
         // Writes the value in place; no native method runs for this write.
         set
         {
-            *(PlatformLogLevel*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLogLevel)) = value;
+            *(PlatformLogLevel*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLogLevel)) = value;
         }
     }
 
@@ -78,8 +78,8 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Error_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -92,8 +92,8 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Info_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Info_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -106,8 +106,8 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Debug_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Debug_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -121,12 +121,12 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[]
+        IntPtr* args = stackalloc[]
         {
             IL2CPP.ManagedStringToIl2Cpp(aMessage),
             IL2CPP.Il2CppObjectBaseToPtr(aException)
         };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Exception_Public_Virtual_Final_New_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exception_Public_Virtual_Final_New_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -139,8 +139,8 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Warn_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warn_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -154,7 +154,7 @@ public class DefaultPlatformLogger : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         // The argument array is null because the native constructor takes no arguments.
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

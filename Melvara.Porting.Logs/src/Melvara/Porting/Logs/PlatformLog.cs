@@ -46,7 +46,7 @@ public class PlatformLog : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mLogger, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mLogger, &value);
             // A zero pointer comes back as null; any other pointer is turned into a managed
             // wrapper taken from Il2CppObjectPool.
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<IPlatformLogger>(value);
@@ -68,18 +68,18 @@ public class PlatformLog : Il2CppSystem.Object
         {
             // The field's address is the object's native base address plus the field offset
             // reported by the runtime.
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPrefix);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPrefix);
             // Reads the native string pointer stored at that address and converts it to a managed
             // string.
-            return IL2CPP.Il2CppStringToManaged((*(IntPtr*)(void*)num)!);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Converts the value to a native string and stores it through the runtime's write
             // barrier, so the garbage collector sees the new reference; a plain pointer write
             // would bypass that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPrefix)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPrefix), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -115,9 +115,9 @@ public class PlatformLog : Il2CppSystem.Object
     public unsafe static void SetLogger(IPlatformLogger aLogger)
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(aLogger);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_SetLogger_Public_Static_Void_IPlatformLogger_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(aLogger);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogger_Public_Static_Void_IPlatformLogger_0, IntPtr.Zero, (void**)args, ref exc);
         // A native exception comes back through exc and is raised here as a managed exception once
         // the call has returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,11 +132,11 @@ public class PlatformLog : Il2CppSystem.Object
     public unsafe static PlatformLog GetLogger(string aPrefix)
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(aPrefix);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_GetLogger_Public_Static_PlatformLog_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(aPrefix);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogger_Public_Static_PlatformLog_String_0, IntPtr.Zero, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformLog>(obj);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformLog>(result);
     }
 
     /// <summary>
@@ -150,9 +150,9 @@ public class PlatformLog : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformLog>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(aPrefix);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(aPrefix);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -166,8 +166,8 @@ public class PlatformLog : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Info_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Info_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -180,8 +180,8 @@ public class PlatformLog : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Warn_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warn_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -194,8 +194,8 @@ public class PlatformLog : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Error_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -208,8 +208,8 @@ public class PlatformLog : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Debug_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr* args = stackalloc[] { IL2CPP.ManagedStringToIl2Cpp(aMessage) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Debug_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -223,12 +223,12 @@ public class PlatformLog : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = stackalloc[]
+        IntPtr* args = stackalloc[]
         {
             IL2CPP.ManagedStringToIl2Cpp(aMessage),
             IL2CPP.Il2CppObjectBaseToPtr(aException)
         };
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Exception_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exception_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
