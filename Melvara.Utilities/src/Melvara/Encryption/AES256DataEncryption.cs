@@ -114,15 +114,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724382, XrefRangeEnd = 724388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AES256DataEncryption() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AES256DataEncryption>.NativeClassPtr))
 	{
-		// The native constructor takes no arguments, so a null argument array is passed. intPtr
+		// The native constructor takes no arguments, so a null argument array is passed. exc
 		// receives any native exception thrown during the call.
-		IntPtr intPtr = default;
-		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		// If the native constructor threw, intPtr is non-zero and the exception is rethrown here
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		// If the native constructor threw, exc is non-zero and the exception is rethrown here
 		// as a managed exception. The object is already allocated at that point but may be left
 		// partly initialised.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -133,15 +132,15 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724388, XrefRangeEnd = 724394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AES256DataEncryption(Il2CppStructArray<byte> aIV, Il2CppStructArray<byte> aKey) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AES256DataEncryption>.NativeClassPtr))
 	{
-		IntPtr intPtr = default;
+		IntPtr exc = default;
 		// The argument slots must follow the native parameter order: IV in slot 0 and key in slot
 		// 1. Swapping them would silently install the key as the IV and the IV as the key, and
 		// nothing here checks lengths.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -153,10 +152,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void Reset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
-		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -168,13 +166,13 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ChangeKey(Il2CppStructArray<byte> aKey)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
+		IntPtr exc = default;
 		// A single argument slot holds the key pointer. il2cpp_runtime_invoke reads as many slots
 		// as the native method declares, so the slot count must match its signature.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(aKey);
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -185,12 +183,12 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ChangeKey(string aKey, EncryptionKeyEncoding aEncoding)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(aKey);
-		ptr[1] = &aEncoding;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_String_EncryptionKeyEncoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default;
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(aKey);
+		args[1] = &aEncoding;
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeKey_Public_Void_String_EncryptionKeyEncoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -202,11 +200,11 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ChangeIV(Il2CppStructArray<byte> aIV)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeIV_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default;
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(aIV);
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ChangeIV_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -218,10 +216,9 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	public unsafe void ResetStream()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
-		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ResetStream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_ResetStream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -235,17 +232,15 @@ public class AES256DataEncryption : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
-			void** ptr = null;
+			IntPtr exc = default;
 			// The call's return value is the native object pointer for the transform. It is only
 			// valid to use once the exception check on the next line has passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Decryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Decryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return maps to null. Otherwise Il2CppObjectPool.Get yields a managed wrapper
 			// for that pointer, so two reads of the same native transform refer to the same native
 			// object.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(intPtr3);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(result);
 		}
 	}
 
@@ -260,12 +255,10 @@ public class AES256DataEncryption : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Encryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(intPtr3);
+			IntPtr exc = default;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AES256DataEncryption.NativeMethodInfoPtr_get_Encryptor_Private_get_ICryptoTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(result);
 		}
 	}
 
@@ -288,21 +281,21 @@ public class AES256DataEncryption : Il2CppSystem.Object
 		{
 			// Field address is the instance pointer plus the runtime-reported offset. For example,
 			// if the instance is at 0x1000 and the offset is 0x10, the field is read at 0x1010.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mCryptoProvider));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mCryptoProvider);
 			// The field stores an object reference, so the pointer-sized value at that address is
 			// the referenced object's native pointer.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// A zero pointer means the field is unset and yields null rather than a wrapper around
 			// address zero.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AesCryptoServiceProvider>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AesCryptoServiceProvider>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through il2cpp_gc_wbarrier_set_field instead of a plain pointer write so the
 			// native garbage collector is told about the new reference. A raw store could let it
 			// free or move an object that is still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mCryptoProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mCryptoProvider), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -315,14 +308,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mEncryptor));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(intPtr2);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mEncryptor);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mEncryptor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mEncryptor), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -334,14 +327,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mDecryptor));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(intPtr2);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mDecryptor);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICryptoTransform>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mDecryptor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mDecryptor), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -353,14 +346,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mStreamBuffer));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MemoryStream>(intPtr2);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mStreamBuffer);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MemoryStream>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mStreamBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mStreamBuffer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -372,14 +365,14 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesKeyBytes));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesKeyBytes);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesKeyBytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesKeyBytes), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -391,16 +384,16 @@ public class AES256DataEncryption : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesIvBytes));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesIvBytes);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The barrier store also applies when value is a different wrapper for the same array,
 			// because only the underlying native pointer is written.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesIvBytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AES256DataEncryption.NativeFieldInfoPtr_mAesIvBytes), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
