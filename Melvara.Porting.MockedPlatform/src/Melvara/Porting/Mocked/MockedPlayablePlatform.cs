@@ -47,7 +47,7 @@ namespace Melvara.Porting.Mocked
         {
             var ___methodPointer = NativeMethodInfoPtr__ctor_Public_Void_0;
             var ___exc = IntPtr.Zero;
-            var ___obj = IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -201,14 +201,13 @@ namespace Melvara.Porting.Mocked
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___methodPointer = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
                 var ___exc = IntPtr.Zero;
-                var ___obj = IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ___exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
             /// <summary>
-            /// Same in-place call as MoveNext, passing the given state machine cast to
-            /// Il2CppObjectBase; a value that is not an Il2CppObjectBase fails the cast before
-            /// anything is invoked.
+            /// Same in-place call as MoveNext, passing the given state machine's native pointer, zero
+            /// when null.
             /// </summary>
             [CallerCount(0)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
@@ -217,8 +216,8 @@ namespace Melvara.Porting.Mocked
                 var ___methodPointer = NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
                 var ___exc = IntPtr.Zero;
                 IntPtr* ___args = stackalloc IntPtr[1];
-                ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-                var ___obj = IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, ref ___exc);
+                ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, ref ___exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 

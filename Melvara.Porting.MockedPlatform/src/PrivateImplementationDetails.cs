@@ -49,7 +49,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
         get
         {
             StaticArrayInitTypeSize1272 value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data1272, (void*)&value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data1272, &value);
             return value;
         }
     }
@@ -62,7 +62,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
         get
         {
             StaticArrayInitTypeSize462 value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data462, (void*)&value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data462, &value);
             return value;
         }
     }

@@ -27,15 +27,14 @@ public class MockedPlatformCore : AbstractPlatformCore
 	public override unsafe void CoreInitialization()
 	{
 		// The instance pointer is taken once and passed as the target of the invoke.
-		IntPtr rawPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
 		// Virtual lookup makes the native subclass's own CoreInitialization run rather than the
 		// base entry cached in the static constructor.
-		IntPtr rawMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CoreInitialization_Public_Virtual_Void_0);
-		IntPtr* param = null;
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CoreInitialization_Public_Virtual_Void_0);
 		
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(rawMethod, rawPointer, (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exc);
 		// Raises a managed exception if the native call reported one. Otherwise the method returns
 		// normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,10 +47,9 @@ public class MockedPlatformCore : AbstractPlatformCore
 	{
 		// The native object is already allocated by the chained pointer constructor. This step
 		// only runs the native constructor on it.
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -28,23 +28,21 @@ public class MockedPlatformEnvironment : AbstractPlatformEnvironment
 	[CachedScanResults(RefRangeStart = 56179, RefRangeEnd = 56180, XrefRangeStart = 56179, XrefRangeEnd = 56180, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe global::EPlatformEnvironment GetCurrentEnvironment()
 	{
-		var vInstancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		// The method takes no parameters, so the argument array pointer is null.
-		var vParamsPtr = (void**) 0;
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
 		// The native handle is resolved through the object's actual class, so a native override
 		// answers rather than the base method.
-		IntPtr rawTask = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentEnvironment_Protected_Virtual_EPlatformEnvironment_0);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentEnvironment_Protected_Virtual_EPlatformEnvironment_0);
 		IntPtr exc = IntPtr.Zero;
 		// The exception slot starts at zero and is set by the runtime only if the native method
-		// throws.
-		var vReturnPtr = IL2CPP.il2cpp_runtime_invoke(rawTask, vInstancePtr, vParamsPtr, ref exc);
+		// throws. The method takes no parameters, so the argument array pointer is null.
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exc);
 		
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 		// The runtime returns a value-type result boxed. Unboxing gives a pointer to the enum's
 		// storage, and dereferencing it copies the value into managed code.
-		return *(global::EPlatformEnvironment*)IL2CPP.il2cpp_object_unbox(vReturnPtr);
+		return *(global::EPlatformEnvironment*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -54,10 +52,9 @@ public class MockedPlatformEnvironment : AbstractPlatformEnvironment
 	{
 		// The chained pointer constructor has already allocated the native object. The native
 		// constructor now runs on it with no arguments.
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

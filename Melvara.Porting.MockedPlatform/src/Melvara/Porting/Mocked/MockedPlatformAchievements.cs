@@ -31,25 +31,25 @@ public class MockedPlatformAchievements : AbstractPlatformAchievements
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe UniTask UnlockAchievement(EPlatformAchievement aAchievement)
 	{
-		var vInstancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A one-slot argument array on the stack, freed when the method returns. The runtime reads
 		// the achievement argument from it only during the invoke below.
-		var vParamsPtr = stackalloc IntPtr[1];
-		vParamsPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
 
 		// Resolves the method through the native object's class, so an override in a native
 		// subclass runs instead of this class's own entry.
-		IntPtr rawTask = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnlockAchievement_Public_Virtual_UniTask_EPlatformAchievement_0);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnlockAchievement_Public_Virtual_UniTask_EPlatformAchievement_0);
 		
 		IntPtr exc = IntPtr.Zero;
 		// The exception slot must be zero before the call. A non-zero value afterwards means the
 		// native code threw.
-		var vReturnPtr = IL2CPP.il2cpp_runtime_invoke(rawTask, vInstancePtr, (void**)vParamsPtr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exc);
 		
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		
 		// The pointer returned by the native call is wrapped directly as the result task.
-		return new UniTask(vReturnPtr);
+		return new UniTask(result);
 	}
 
 	[CallerCount(0)]
@@ -59,10 +59,9 @@ public class MockedPlatformAchievements : AbstractPlatformAchievements
 	{
 		// Allocation happens in the chained pointer constructor. This body then runs the native
 		// constructor, with no instance arguments, on the new object.
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* param = null;
-		IntPtr rawTask = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
