@@ -68,33 +68,31 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		{
 			// The returned pointer is discarded; the call only checks that the wrapper holds a
 			// native object, and the pointer is fetched again for the invoke.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// A null argument array, because the native getter takes no parameters.
-			nint* param = null;
 			// Invokes the resolved handle as is, with no lookup by runtime class, unlike
 			// GetCurrentEnvironment.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentEnvironment_Public_get_EPlatformEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentEnvironment_Public_get_EPlatformEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// If the native call reported an exception through exc, this throws, so the unbox
 			// below never runs on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed, so unboxing gives a pointer to the enum
 			// value, which is then copied out.
-			return *(EPlatformEnvironment*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(EPlatformEnvironment*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual EPlatformEnvironment GetCurrentEnvironment()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* param = null;
 		// First looks up this object's own implementation of the abstract native method, so a
 		// subclass's override is the code that runs.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetCurrentEnvironment_Protected_Abstract_Virtual_New_EPlatformEnvironment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentEnvironment_Protected_Abstract_Virtual_New_EPlatformEnvironment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(EPlatformEnvironment*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(EPlatformEnvironment*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe virtual bool CheatsDisabled
@@ -103,15 +101,14 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708485, XrefRangeEnd = 708486, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// Uses the same lookup by runtime class as GetCurrentEnvironment, so an overriding
 			// subclass decides the result.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_CheatsDisabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CheatsDisabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed native Boolean is unboxed and read as a managed bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -120,14 +117,13 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// Also dispatched by runtime class, so this flag can differ from CheatsDisabled in a
 			// subclass.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_DevCheatsDisabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DevCheatsDisabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -142,8 +138,7 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformEnvironment>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -162,16 +157,15 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		{
 			nint fieldValue;
 			// Copies the raw pointer stored in the static field into fieldValue.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, (void*)(&fieldValue));
-			nint num = fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, &fieldValue);
 			// A zero pointer maps to null; any other pointer gets a managed wrapper from the
 			// object pool.
-			return (num == 0) ? null : Il2CppObjectPool.Get<PlatformLog>(num);
+			return (fieldValue == 0) ? null : Il2CppObjectPool.Get<PlatformLog>(fieldValue);
 		}
 		set
 		{
 			// Writes the value's native pointer straight into the static field storage.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Log, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Log, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -181,7 +175,7 @@ public class AbstractPlatformEnvironment : AbstractPlatformLogic
 		{
 			// The field's address is the object's native pointer plus the field's offset in the
 			// native layout.
-			nint pointer = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mForcedEnvironment);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mForcedEnvironment);
 			// Boxing copies the Nullable at that address into a new native object, so the returned
 			// value does not follow later changes to the field.
 			return new Il2CppSystem.Nullable<EPlatformEnvironment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<EPlatformEnvironment>>.NativeClassPtr, pointer));

@@ -69,18 +69,18 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		nint exc = default(nint);
 		// One slot per native constructor parameter, in declaration order. Each slot holds a
 		// pointer, because all four parameters are reference types.
-		nint* ptr = stackalloc nint[4];
+		nint* args = stackalloc nint[4];
 		// Each managed string becomes a new native string, so later changes on either side do not
 		// affect the other.
-		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(aXboxPresenceId);
-		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(aSteamPresenceId);
-		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(aEpicPresenceText);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(aXboxPresenceId);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(aSteamPresenceId);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(aEpicPresenceText);
 		// The PS4 argument is passed as the pointer of its existing native object, so the entry
 		// refers to that object and gets no copy.
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)aPS4Data);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(aPS4Data);
 		// Runs the native constructor on this object with the four arguments. Any exception it
 		// reports is rethrown on the next line.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_PS4RichPresenceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_PS4RichPresenceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -90,15 +90,14 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 5, RefRangeEnd = 23, XrefRangeStart = 5, XrefRangeEnd = 23, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// Calls the native getter rather than reading mXboxPresenceId, so any logic in the
 			// getter takes effect.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XboxPresenceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XboxPresenceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the returned native string into a new managed string.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -108,13 +107,12 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// Same pattern as XboxPresenceId, with the Steam getter handle.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SteamPresenceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SteamPresenceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -124,13 +122,12 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 897, RefRangeEnd = 906, XrefRangeStart = 897, XrefRangeEnd = 906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// Same pattern again, with the Epic text getter handle.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EpicPresenceText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EpicPresenceText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -140,16 +137,15 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 439, RefRangeEnd = 442, XrefRangeStart = 439, XrefRangeEnd = 442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* param = null;
 			// The getter returns a reference type, so the result is a raw object pointer and is
 			// never unboxed.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PS4Data_Public_get_PS4RichPresenceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PS4Data_Public_get_PS4RichPresenceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native field holds no PS4 entry and maps to null; otherwise
 			// the pool supplies the wrapper.
-			return (num == 0) ? null : Il2CppObjectPool.Get<PS4RichPresenceEntry>(num);
+			return (result == 0) ? null : Il2CppObjectPool.Get<PS4RichPresenceEntry>(result);
 		}
 	}
 
@@ -167,17 +163,17 @@ public class RichPresenceEntry : Il2CppSystem.Object
 		get
 		{
 			// The field's address is the object's native pointer plus the field's offset.
-			nint pointer = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxPresenceId);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxPresenceId);
 			// The field holds a native string pointer, which is read and converted to a managed
 			// string.
 			return IL2CPP.Il2CppStringToManaged(*(nint*)pointer);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The new string is stored through the GC write barrier, so the native collector
 			// records that this object now refers to it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)num + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxPresenceId), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxPresenceId), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -185,14 +181,14 @@ public class RichPresenceEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamPresenceId);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamPresenceId);
 			return IL2CPP.Il2CppStringToManaged(*(nint*)pointer);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier-guarded store as mXboxPresenceId, at the Steam field's offset.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)num + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamPresenceId), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamPresenceId), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -200,14 +196,14 @@ public class RichPresenceEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEpicPresenceText);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEpicPresenceText);
 			return IL2CPP.Il2CppStringToManaged(*(nint*)pointer);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier-guarded store again, at the Epic text field's offset.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)num + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEpicPresenceText), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEpicPresenceText), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -215,19 +211,19 @@ public class RichPresenceEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPS4PresenceData);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPS4PresenceData);
 			// Reads the object pointer stored in the field.
-			nint num = *(nint*)pointer;
+			nint fieldValue = *(nint*)pointer;
 			// A zero pointer returns null; otherwise the object pool gives the wrapper for that
 			// native object.
-			return (num == 0) ? null : Il2CppObjectPool.Get<PS4RichPresenceEntry>(num);
+			return (fieldValue == 0) ? null : Il2CppObjectPool.Get<PS4RichPresenceEntry>(fieldValue);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores the native pointer of the given wrapper through the write barrier, so the
 			// field refers to that same native object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)num + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPS4PresenceData), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPS4PresenceData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -34,17 +34,16 @@ namespace Melvara.Porting
 		{
 			get
 			{
-				global::System.IntPtr obj;
-				IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.NativeFieldInfoPtr_Log, (void*)(&obj));
-				global::System.IntPtr obj2 = obj;
+				global::System.IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.NativeFieldInfoPtr_Log, &fieldValue);
 				global::Melvara.Porting.Logs.PlatformLog result;
-				if (obj2 == global::System.IntPtr.Zero)
+				if (fieldValue == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<global::Melvara.Porting.Logs.PlatformLog>(obj2);
+					result = Il2CppObjectPool.Get<global::Melvara.Porting.Logs.PlatformLog>(fieldValue);
 				}
 				return result;
 			}
@@ -68,16 +67,16 @@ namespace Melvara.Porting
 				// The field's address is this object's native pointer plus the offset the runtime
 				// reports for the field; the value stored there is itself a pointer, zero when the
 				// field is unset.
-				global::System.IntPtr ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_OnAchievementUnlocked));
-				global::System.IntPtr obj = *(global::System.IntPtr*)(void*)ptr;
+				global::System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_OnAchievementUnlocked);
+				global::System.IntPtr fieldValue = *(global::System.IntPtr*)fieldAddress;
 				global::Il2CppSystem.Action<ulong, global::Melvara.Porting.EPlatformAchievement> result;
-				if (obj == global::System.IntPtr.Zero)
+				if (fieldValue == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Action<ulong, global::Melvara.Porting.EPlatformAchievement>>(obj);
+					result = Il2CppObjectPool.Get<global::Il2CppSystem.Action<ulong, global::Melvara.Porting.EPlatformAchievement>>(fieldValue);
 				}
 				return result;
 			}
@@ -86,11 +85,11 @@ namespace Melvara.Porting
 				// Assigning here replaces whatever delegate the field holds, unlike
 				// add_OnAchievementUnlocked and remove_OnAchievementUnlocked below, which go
 				// through the native event accessors.
-				global::System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through il2cpp_gc_wbarrier_set_field so the garbage collector's
 				// write barrier records the new reference; a raw pointer write could let the
 				// collector miss it and free a delegate still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (global::System.IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_OnAchievementUnlocked)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_OnAchievementUnlocked), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -103,8 +102,8 @@ namespace Melvara.Porting
 		{
 			get
 			{
-				global::System.IntPtr ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mAchievementProgressLocked));
-				return *(bool*)(void*)ptr;
+				global::System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mAchievementProgressLocked);
+				return *(bool*)fieldAddress;
 			}
 			// No write barrier is needed because a bool holds no object reference.
 			set
@@ -122,25 +121,25 @@ namespace Melvara.Porting
 		{
 			get
 			{
-				global::System.IntPtr ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mUnlockedAchievements));
-				global::System.IntPtr obj = *(global::System.IntPtr*)(void*)ptr;
+				global::System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mUnlockedAchievements);
+				global::System.IntPtr fieldValue = *(global::System.IntPtr*)fieldAddress;
 				global::Il2CppSystem.Collections.Generic.List<global::Melvara.Porting.EPlatformAchievement> result;
-				if (obj == global::System.IntPtr.Zero)
+				if (fieldValue == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Melvara.Porting.EPlatformAchievement>>(obj);
+					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Melvara.Porting.EPlatformAchievement>>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				global::System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier-protected store as the event field; assigning null leaves the field
 				// zero, so later reads return null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (global::System.IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mUnlockedAchievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.NativeFieldInfoPtr_mUnlockedAchievements), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -157,15 +156,15 @@ namespace Melvara.Porting
 			// Called only for its check on this wrapper; the result is discarded and the pointer
 			// is fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
+			global::System.IntPtr exc = default;
 			// A one-slot argument array on the stack holds the delegate's native pointer, the
 			// layout il2cpp_runtime_invoke takes for a single reference argument.
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_add_OnAchievementUnlocked_Public_add_Void_Action_2_UInt64_EPlatformAchievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_add_OnAchievementUnlocked_Public_add_Void_Action_2_UInt64_EPlatformAchievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// If the native call threw, ex holds its exception object and this rethrows it as a
 			// managed exception; when ex stays zero nothing happens.
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		
@@ -179,11 +178,11 @@ namespace Melvara.Porting
 		public unsafe void remove_OnAchievementUnlocked(global::Il2CppSystem.Action<ulong, global::Melvara.Porting.EPlatformAchievement> value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_remove_OnAchievementUnlocked_Public_rem_Void_Action_2_UInt64_EPlatformAchievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_remove_OnAchievementUnlocked_Public_rem_Void_Action_2_UInt64_EPlatformAchievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		
@@ -204,9 +203,9 @@ namespace Melvara.Porting
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708535, XrefRangeEnd = 708540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe AbstractPlatformAchievements() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformAchievements>.NativeClassPtr))
 		{
-			global::System.IntPtr ex = default;
-			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		
@@ -219,11 +218,11 @@ namespace Melvara.Porting
 		public virtual unsafe global::Cysharp.Threading.Tasks.UniTask UnlockAchievement(global::Melvara.Porting.EPlatformAchievement aAchievement)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
-			global::System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_UnlockAchievement_Public_Abstract_Virtual_New_UniTask_EPlatformAchievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
+			global::System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_UnlockAchievement_Public_Abstract_Virtual_New_UniTask_EPlatformAchievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke returns the native task object, which is wrapped so callers can await it;
 			// the unlock may still be in progress when this method returns.
 			return new global::Cysharp.Threading.Tasks.UniTask(returnValue);
@@ -239,9 +238,9 @@ namespace Melvara.Porting
 		public virtual unsafe global::Cysharp.Threading.Tasks.UniTask AsyncFetchAchievements()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
-			global::System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_AsyncFetchAchievements_Public_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			global::System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_AsyncFetchAchievements_Public_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Returns the native task wrapped as a UniTask; callers should await it before relying
 			// on the fetched state.
 			return new global::Cysharp.Threading.Tasks.UniTask(returnValue);
@@ -256,14 +255,14 @@ namespace Melvara.Porting
 		public virtual unsafe bool IsAchievementUnlocked(global::Melvara.Porting.EPlatformAchievement aAchievement)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
-			global::System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_IsAchievementUnlocked_Public_Virtual_New_Boolean_EPlatformAchievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(aAchievement);
+			global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformAchievements.NativeMethodInfoPtr_IsAchievementUnlocked_Public_Virtual_New_Boolean_EPlatformAchievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value-type results boxed, so il2cpp_object_unbox gives the
 			// address of the stored bool, which is read directly.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 		
 		
@@ -276,9 +275,9 @@ namespace Melvara.Porting
 		public unsafe void ClearCachedAchievements()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ex = default;
-			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_ClearCachedAchievements_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			global::System.IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.NativeMethodInfoPtr_ClearCachedAchievements_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		
@@ -350,9 +349,9 @@ namespace Melvara.Porting
 			[CallerCount(0)]
 			public unsafe LambdaCache() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformAchievements.LambdaCache>.NativeClassPtr))
 			{
-				global::System.IntPtr ex = default;
-				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.LambdaCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
-				Il2CppException.RaiseExceptionIfNecessary(ex);
+				global::System.IntPtr exc = default;
+				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.LambdaCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
 			
@@ -387,17 +386,16 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					global::System.IntPtr obj;
-					IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.LambdaCache.NativeFieldInfoPtr_Instance, (void*)(&obj));
-					global::System.IntPtr obj2 = obj;
+					global::System.IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.LambdaCache.NativeFieldInfoPtr_Instance, &fieldValue);
 					global::Melvara.Porting.AbstractPlatformAchievements.LambdaCache result;
-					if (obj2 == global::System.IntPtr.Zero)
+					if (fieldValue == global::System.IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::Melvara.Porting.AbstractPlatformAchievements.LambdaCache>(obj2);
+						result = Il2CppObjectPool.Get<global::Melvara.Porting.AbstractPlatformAchievements.LambdaCache>(fieldValue);
 					}
 					return result;
 				}
@@ -415,17 +413,16 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					global::System.IntPtr obj;
-					IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.LambdaCache.NativeFieldInfoPtr_GetAchievementByIdFilter, (void*)(&obj));
-					global::System.IntPtr obj2 = obj;
+					global::System.IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(AbstractPlatformAchievements.LambdaCache.NativeFieldInfoPtr_GetAchievementByIdFilter, &fieldValue);
 					global::Il2CppSystem.Func<global::Melvara.Porting.EPlatformAchievement, int, bool> result;
-					if (obj2 == global::System.IntPtr.Zero)
+					if (fieldValue == global::System.IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Melvara.Porting.EPlatformAchievement, int, bool>>(obj2);
+						result = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Melvara.Porting.EPlatformAchievement, int, bool>>(fieldValue);
 					}
 					return result;
 				}
@@ -478,12 +475,12 @@ namespace Melvara.Porting
 			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr ex = default;
+				global::System.IntPtr exc = default;
 				// Value-type instance methods take a pointer to the unboxed data rather than to
 				// the box, so il2cpp_object_unbox is applied to this wrapper's pointer; the step
 				// therefore changes the data inside this box.
-				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
-				Il2CppException.RaiseExceptionIfNecessary(ex);
+				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
 			
@@ -495,11 +492,11 @@ namespace Melvara.Porting
 			public unsafe void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr ex = default;
-				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
-				Il2CppException.RaiseExceptionIfNecessary(ex);
+				global::System.IntPtr exc = default;
+				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
 			
@@ -527,8 +524,8 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					global::System.IntPtr ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeFieldInfoPtr_State));
-					return *(int*)(void*)ptr;
+					global::System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeFieldInfoPtr_State);
+					return *(int*)fieldAddress;
 				}
 				set
 				{
@@ -540,11 +537,11 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					global::System.IntPtr ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeFieldInfoPtr_Builder));
+					global::System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformAchievements.AsyncFetchAchievementsStateMachine.NativeFieldInfoPtr_Builder);
 					// il2cpp_value_box copies the builder's bytes into a new box, so the returned
 					// builder is a snapshot: changes to it do not reach this state machine, and
 					// there is no setter to write one back.
-					return new global::Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, ptr));
+					return new global::Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 			

@@ -118,18 +118,18 @@ namespace Melvara.Porting
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives a native exception object if the call throws and stays zero on success.
             // RaiseExceptionIfNecessary turns a nonzero value into a managed exception.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // One-slot argument array on the stack. il2cpp_runtime_invoke reads argument i from
             // slot i, and a reference-type argument goes in as its native object pointer.
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Invokes the resolved handle directly, without the virtual lookup that Destroy and
             // CoreInitialization use, so this class's accessor is the one that runs for any native
             // subclass. The return value carries nothing for a void method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_add_OnResuming_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_add_OnResuming_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Has to follow the invoke. Without it, an exception raised inside native code would
             // be dropped and the caller would carry on as if the subscription had worked.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -143,12 +143,12 @@ namespace Melvara.Porting
         public unsafe void remove_OnResuming(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Same one-slot layout as in add_OnResuming, holding the Action's native pointer.
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_remove_OnResuming_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_remove_OnResuming_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -162,13 +162,13 @@ namespace Melvara.Porting
         public unsafe void add_OnOverlayShownChanged(Il2CppSystem.Action<bool> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // The delegate is passed by its native pointer. The bool it will later receive is not
             // an argument here, so one slot is enough.
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_add_OnOverlayShownChanged_Public_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_add_OnOverlayShownChanged_Public_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -182,13 +182,13 @@ namespace Melvara.Porting
         public unsafe void remove_OnOverlayShownChanged(Il2CppSystem.Action<bool> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Direct, non-virtual invoke of the remove accessor, followed by the exception check,
             // in the same way as the add accessor.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_remove_OnOverlayShownChanged_Public_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_remove_OnOverlayShownChanged_Public_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -201,14 +201,13 @@ namespace Melvara.Porting
         [CallerCount(0)]
         public unsafe AbstractPlatformCore() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformCore>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // The native constructor takes no arguments, so a null argument array is passed
             // instead of a stack slot.
-            IntPtr* param = null;
             // The new object's own pointer is the instance. The handle is invoked directly,
             // because constructors are not chosen by runtime class.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -219,13 +218,12 @@ namespace Melvara.Porting
         public override unsafe void Destroy()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = null;
+            IntPtr exc = default(IntPtr);
             // il2cpp_object_get_virtual_method maps the base method handle to the slot on the
             // object's runtime class. For example, if the object is a native subclass that
             // overrides Destroy, that subclass's body runs rather than this class's.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -236,12 +234,11 @@ namespace Melvara.Porting
         public virtual unsafe void CoreInitialization()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = null;
+            IntPtr exc = default(IntPtr);
             // Virtual dispatch again: the handle resolved in the static constructor is only the
             // key for finding the runtime class's implementation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_CoreInitialization_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_CoreInitialization_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -255,14 +252,14 @@ namespace Melvara.Porting
         public unsafe UniTask<string> AsyncSanitizedString(string aString)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.ManagedStringToIl2Cpp(aString);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_AsyncSanitizedString_Public_UniTask_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(aString);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_AsyncSanitizedString_Public_UniTask_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns a value-type result as a boxed object. The
             // UniTask<string> wrapper is built on that boxed pointer, not on the struct bytes.
-            return new UniTask<string>(intPtr2);
+            return new UniTask<string>(result);
         }
 
         /// <summary>
@@ -276,11 +273,11 @@ namespace Melvara.Porting
         public unsafe void RegisterOnSuspendingListener(Il2CppSystem.Func<UniTask> aOnSuspendingTask)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(aOnSuspendingTask);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_RegisterOnSuspendingListener_Public_Void_Func_1_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(aOnSuspendingTask);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_RegisterOnSuspendingListener_Public_Void_Func_1_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -293,11 +290,11 @@ namespace Melvara.Porting
         public unsafe void UnregisterOnSuspendingListener(Il2CppSystem.Func<UniTask> aOnSuspendingTask)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(aOnSuspendingTask);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_UnregisterOnSuspendingListener_Public_Void_Func_1_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(aOnSuspendingTask);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_UnregisterOnSuspendingListener_Public_Void_Func_1_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -311,14 +308,13 @@ namespace Melvara.Porting
         public unsafe UniTask CallOnSuspending()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // No arguments, so the argument array is null.
-            IntPtr* param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_CallOnSuspending_Protected_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_CallOnSuspending_Protected_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed UniTask returned by the runtime is wrapped as is. For a void-style task
             // there is no value to unpack.
-            return new UniTask(intPtr2);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -329,10 +325,9 @@ namespace Melvara.Porting
         public unsafe void CallOnResuming()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_CallOnResuming_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore.NativeMethodInfoPtr_CallOnResuming_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -345,15 +340,15 @@ namespace Melvara.Porting
         public virtual unsafe UniTask<string> InternalAsyncSanitizedString(string aString)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.ManagedStringToIl2Cpp(aString);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(aString);
             // Looks up the runtime class's override of InternalAsyncSanitizedString before
             // invoking, unlike AsyncSanitizedString, which calls its handle directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_InternalAsyncSanitizedString_Protected_Virtual_New_UniTask_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_InternalAsyncSanitizedString_Protected_Virtual_New_UniTask_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the boxed UniTask<string> result returned by the runtime.
-            return new UniTask<string>(intPtr2);
+            return new UniTask<string>(result);
         }
 
         /// <summary>
@@ -368,13 +363,12 @@ namespace Melvara.Porting
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = null;
+                IntPtr exc = default(IntPtr);
                 // Dispatch goes through the object's runtime class, in the same way as Destroy,
                 // before the native getter runs.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_get_AccountLanguage_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformCore.NativeMethodInfoPtr_get_AccountLanguage_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -386,13 +380,12 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = default(IntPtr);
-                // Copies the pointer stored in the static field into intPtr. A zero pointer means
+                IntPtr fieldValue = default(IntPtr);
+                // Copies the pointer stored in the static field into fieldValue. A zero pointer means
                 // the field is unset, and the getter then returns null.
-                IL2CPP.il2cpp_field_static_get_value(AbstractPlatformCore.NativeFieldInfoPtr_Log, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
+                IL2CPP.il2cpp_field_static_get_value(AbstractPlatformCore.NativeFieldInfoPtr_Log, &fieldValue);
                 // A nonzero pointer is turned into a PlatformLog wrapper through Il2CppObjectPool.
-                return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlatformLog>(intPtr2) : null;
+                return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlatformLog>(fieldValue) : null;
             }
             set
             {
@@ -414,19 +407,19 @@ namespace Melvara.Porting
                 // The field's slot is the object pointer plus the runtime's field offset. For an
                 // object at 0x1000 with an offset of 0x18, the slot is at 0x1018, and the pointer
                 // stored there is read next.
-                IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mOnSuspendingListeners));
-                IntPtr intPtr2 = *(IntPtr*)obj;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mOnSuspendingListeners);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // Zero means no list is stored and the getter returns null. Otherwise
                 // Il2CppObjectPool supplies a wrapper for the pointer.
-                return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Func<UniTask>>>(intPtr2) : null;
+                return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Func<UniTask>>>(fieldValue) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes go through il2cpp_gc_wbarrier_set_field rather than a plain pointer
                 // store, so the native garbage collector registers the new reference. A raw write
                 // could let the collector miss the object.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mOnSuspendingListeners)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mOnSuspendingListeners), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -441,15 +434,15 @@ namespace Melvara.Porting
             {
                 // Slot address is the object pointer plus the field offset, and the stored
                 // delegate pointer is read from there.
-                IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnResuming));
-                IntPtr intPtr2 = *(IntPtr*)obj;
-                return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2) : null;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnResuming);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference store with a write barrier, in the same way as mOnSuspendingListeners.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnResuming)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnResuming), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -462,16 +455,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnOverlayShownChanged));
-                IntPtr intPtr2 = *(IntPtr*)obj;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnOverlayShownChanged);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // A zero slot gives null. Otherwise a pooled Action<bool> wrapper over the native
                 // delegate is returned.
-                return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2) : null;
+                return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(fieldValue) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnOverlayShownChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_OnOverlayShownChanged), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -484,16 +477,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mSanitizedString));
-                IntPtr intPtr2 = *(IntPtr*)obj;
-                return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(intPtr2) : null;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mSanitizedString);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(fieldValue) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The new dictionary's pointer is stored with a write barrier so the collector
                 // keeps it reachable.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mSanitizedString)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore.NativeFieldInfoPtr_mSanitizedString), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -530,10 +523,9 @@ namespace Melvara.Porting
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -544,11 +536,11 @@ namespace Melvara.Porting
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = stackalloc IntPtr[1];
-                *param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
             /// Plain int at its offset. Because it is not a reference, reads and writes are direct
@@ -558,8 +550,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___1__state));
-                    return *(int*)obj;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -575,8 +567,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), fieldAddress));
                 }
             }
             /// <summary>
@@ -587,13 +579,13 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr_aString));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)obj);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr_aString);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr_aString)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr_aString), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
             /// <summary>
@@ -604,14 +596,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(IntPtr*)obj;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(intPtr2) : null;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(fieldValue) : null;
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -622,8 +614,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___u__1));
-                    return new UniTask<string>.Awaiter(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<UniTask<string>.Awaiter>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._AsyncSanitizedString_d__12.NativeFieldInfoPtr___u__1);
+                    return new UniTask<string>.Awaiter(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<UniTask<string>.Awaiter>.NativeClassPtr), fieldAddress));
                 }
             }
             /// <summary>
@@ -682,10 +674,9 @@ namespace Melvara.Porting
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._CallOnSuspending_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._CallOnSuspending_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -696,11 +687,11 @@ namespace Melvara.Porting
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = stackalloc IntPtr[1];
-                *param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._CallOnSuspending_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._CallOnSuspending_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
             /// Direct int access at the field offset, with no barrier needed.
@@ -709,8 +700,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___1__state));
-                    return *(int*)obj;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -725,8 +716,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr), fieldAddress));
                 }
             }
             /// <summary>
@@ -737,14 +728,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(IntPtr*)obj;
-                    return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(intPtr2) : null;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(fieldValue) : null;
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -755,8 +746,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___u__1));
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._CallOnSuspending_d__15.NativeFieldInfoPtr___u__1);
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr), fieldAddress));
                 }
             }
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
@@ -806,10 +797,9 @@ namespace Melvara.Porting
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -820,18 +810,18 @@ namespace Melvara.Porting
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = stackalloc IntPtr[1];
-                *param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             public unsafe int __1__state
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr___1__state));
-                    return *(int*)obj;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -846,8 +836,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), fieldAddress));
                 }
             }
             /// <summary>
@@ -858,13 +848,13 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr_aStartStr));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)obj);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr_aStartStr);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr_aStartStr)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._GetVirtualKeyboardInput_d__19.NativeFieldInfoPtr_aStartStr), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
@@ -912,10 +902,9 @@ namespace Melvara.Porting
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -926,18 +915,18 @@ namespace Melvara.Porting
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* param = stackalloc IntPtr[1];
-                *param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             public unsafe int __1__state
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr___1__state));
-                    return *(int*)obj;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -951,8 +940,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box((Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<string>>.NativeClassPtr), fieldAddress));
                 }
             }
             /// <summary>
@@ -963,13 +952,13 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr_aString));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)obj);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr_aString);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr_aString)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(AbstractPlatformCore._InternalAsyncSanitizedString_d__18.NativeFieldInfoPtr_aString), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
             private static readonly IntPtr NativeFieldInfoPtr___1__state;

@@ -45,17 +45,16 @@ public class AbstractPlatformLeaderboards : AbstractPlatformLogic
 	{
 		get
 		{
-			nint value = default(nint);
+			nint fieldValue = default(nint);
 			// The runtime writes the static field's raw object pointer into value, and zero means
 			// the native field holds null.
-			IL2CPP.il2cpp_field_static_get_value(AbstractPlatformLeaderboards.NativeFieldInfoPtr_Log, &value);
-			nint num = value;
+			IL2CPP.il2cpp_field_static_get_value(AbstractPlatformLeaderboards.NativeFieldInfoPtr_Log, &fieldValue);
 			PlatformLog result;
 			// A nonzero pointer is turned into a managed PlatformLog wrapper through the object
 			// pool, and zero yields null rather than a wrapper around nothing.
-			if (num != 0)
+			if (fieldValue != 0)
 			{
-				result = Il2CppObjectPool.Get<PlatformLog>(num);
+				result = Il2CppObjectPool.Get<PlatformLog>(fieldValue);
 			}
 			else
 			{
@@ -75,15 +74,15 @@ public class AbstractPlatformLeaderboards : AbstractPlatformLogic
 		{
 			// The address is the native object start plus the field offset, read as a 4-byte int,
 			// so with an offset of 16 the value occupies bytes 16 to 19.
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLeaderboards.NativeFieldInfoPtr_mEntriesToShow);
-			return *(int*)value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLeaderboards.NativeFieldInfoPtr_mEntriesToShow);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			// An int holds no object reference, so it is stored in place without the
 			// garbage-collector write barrier that reference fields need.
-			nint value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLeaderboards.NativeFieldInfoPtr_mEntriesToShow);
-			*(int*)value2 = value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLeaderboards.NativeFieldInfoPtr_mEntriesToShow);
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -92,11 +91,11 @@ public class AbstractPlatformLeaderboards : AbstractPlatformLogic
 	public unsafe AbstractPlatformLeaderboards()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformLeaderboards>.NativeClassPtr))
 	{
-		nint value = default(nint);
+		nint exc = default(nint);
 		// value receives the pointer of any exception the native constructor throws, and the next
 		// line raises it as a managed exception when it is nonzero.
-		IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLeaderboards.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLeaderboards.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

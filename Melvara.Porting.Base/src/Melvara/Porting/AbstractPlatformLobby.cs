@@ -102,13 +102,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr intPtr;
+			IntPtr fieldValue;
 			// The static value is copied into the local through its address; for a reference field
 			// that value is the object pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, &intPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, &fieldValue);
 			// A zero pointer means no logger is set and yields null. Otherwise the pool returns
 			// the managed wrapper for that native object.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformLog>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformLog>(fieldValue);
 		}
 		set
 		{
@@ -128,17 +128,17 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			// Field address is the object's native base pointer plus the field's byte offset
 			// inside the object layout.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyInviteAccepted);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyInviteAccepted);
 			// The slot holds a delegate pointer. Zero maps to null, so an event with no
 			// subscribers reads as null.
-			return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)(void*)value) : null;
+			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the collector sees the new
 			// reference. Writing the pointer with a plain store could let the collector miss it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyInviteAccepted), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyInviteAccepted), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -150,13 +150,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyJoinedSuccesfully);
-			return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)(void*)value) : null;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyJoinedSuccesfully);
+			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyJoinedSuccesfully), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyJoinedSuccesfully), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -167,13 +167,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyCreatedSuccesfully);
-			return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)(void*)value) : null;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyCreatedSuccesfully);
+			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyCreatedSuccesfully), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyCreatedSuccesfully), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -185,16 +185,16 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsPlayingCrossplatform);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsPlayingCrossplatform);
 			// The byte at the field offset is reinterpreted as a managed bool.
-			return *(bool*)(void*)value;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
 			// Direct store into object memory. It runs no native setter logic, so anything a
 			// native setter would do alongside the store does not happen here.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsPlayingCrossplatform);
-			*(bool*)(void*)value2 = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsPlayingCrossplatform);
+			*(bool*)fieldAddress = value;
 		}
 	}
 
@@ -206,16 +206,16 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPendingLobbyInvite);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPendingLobbyInvite);
 			// The slot holds a native string pointer, which is converted to a managed string here.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed value is first converted into a native string, and that pointer is
 			// stored through the write barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPendingLobbyInvite), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPendingLobbyInvite), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -227,15 +227,15 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCurrentLobbyData);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCurrentLobbyData);
 			// A zero slot gives null; otherwise the pooled wrapper for the stored LobbyData is
 			// returned.
-			return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)(void*)value) : null;
+			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCurrentLobbyData), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCurrentLobbyData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -247,13 +247,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDummyLobbyNameToUse);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDummyLobbyNameToUse);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDummyLobbyNameToUse), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDummyLobbyNameToUse), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -265,14 +265,14 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCreateLobbyDataFunc);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCreateLobbyDataFunc);
 			// Zero means no factory has been stored, and the getter returns null.
-			return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<LobbyData>>(*(IntPtr*)(void*)value) : null;
+			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<LobbyData>>(*(IntPtr*)fieldAddress) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCreateLobbyDataFunc), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCreateLobbyDataFunc), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -344,16 +344,16 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		// Result unused: the call only checks that this wrapper has a native object before
 		// anything else runs.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// One-slot argument array on the stack. il2cpp_runtime_invoke takes arguments as an array
 		// of pointers, and reference arguments are passed as their object pointers.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Non-virtual call: the resolved method runs as is, with no lookup of an override.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyInviteAccepted_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		// If the native call threw, result holds the exception object and is rethrown here as a
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyInviteAccepted_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		// If the native call threw, exc holds the exception object and is rethrown here as a
 		// managed exception. The return pointer is ignored because the method returns void.
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -366,11 +366,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void remove_LobbyInviteAccepted(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyInviteAccepted_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyInviteAccepted_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -382,11 +382,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void add_LobbyJoinedSuccesfully(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyJoinedSuccesfully_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyJoinedSuccesfully_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -398,11 +398,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void remove_LobbyJoinedSuccesfully(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyJoinedSuccesfully_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyJoinedSuccesfully_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -414,11 +414,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void add_LobbyCreatedSuccesfully(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyCreatedSuccesfully_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LobbyCreatedSuccesfully_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -430,11 +430,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void remove_LobbyCreatedSuccesfully(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyCreatedSuccesfully_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LobbyCreatedSuccesfully_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -446,16 +446,16 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask JoinLobby(string aLobbyId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(aLobbyId);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(aLobbyId);
 		// il2cpp_object_get_virtual_method maps the base method to the override for this object's
 		// runtime class, so a subclass's JoinLobby runs instead of the base body.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JoinLobby_Public_Virtual_New_UniTask_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JoinLobby_Public_Virtual_New_UniTask_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Value-type results come back from il2cpp_runtime_invoke boxed, so the returned pointer
 		// is wrapped as a UniTask. Awaiting it waits on the native task.
-		return new UniTask(ptr);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -466,12 +466,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask JoinPendingLobbyInvite()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// With no arguments, a null argument array is passed.
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JoinPendingLobbyInvite_Public_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JoinPendingLobbyInvite_Public_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -482,11 +481,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask ShowInviteFriendInterface()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowInviteFriendInterface_Public_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowInviteFriendInterface_Public_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -497,13 +495,12 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask<Il2CppStructArray<ulong>> GetOnlineFriends()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOnlineFriends_Public_Abstract_Virtual_New_UniTask_1_Il2CppStructArray_1_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOnlineFriends_Public_Abstract_Virtual_New_UniTask_1_Il2CppStructArray_1_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed task result is wrapped as a generic UniTask whose result is a native struct
 		// array of ulong.
-		return new UniTask<Il2CppStructArray<ulong>>(ptr);
+		return new UniTask<Il2CppStructArray<ulong>>(result);
 	}
 
 	/// <summary>
@@ -513,11 +510,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask<Il2CppStructArray<ulong>> GetAllFriends()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllFriends_Public_Abstract_Virtual_New_UniTask_1_Il2CppStructArray_1_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask<Il2CppStructArray<ulong>>(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllFriends_Public_Abstract_Virtual_New_UniTask_1_Il2CppStructArray_1_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask<Il2CppStructArray<ulong>>(result);
 	}
 
 	/// <summary>
@@ -529,11 +525,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask LeaveLobby()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LeaveLobby_Public_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LeaveLobby_Public_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -545,12 +540,12 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask SetLobbyData(LobbyData aData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(aData);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLobbyData_Public_Virtual_New_UniTask_LobbyData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(aData);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLobbyData_Public_Virtual_New_UniTask_LobbyData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -562,12 +557,12 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask SetLobbyDataPreCreation(LobbyData aData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(aData);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLobbyDataPreCreation_Public_Virtual_New_UniTask_LobbyData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(aData);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLobbyDataPreCreation_Public_Virtual_New_UniTask_LobbyData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -578,11 +573,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe virtual UniTask FetchLobbyData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FetchLobbyData_Protected_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
-		return new UniTask(ptr);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FetchLobbyData_Protected_Abstract_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
 	}
 
 	/// <summary>
@@ -594,11 +588,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void SetPendingLobbyInvite(string aPendingLobbyInvite)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(aPendingLobbyInvite);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPendingLobbyInvite_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(aPendingLobbyInvite);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPendingLobbyInvite_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -608,10 +602,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void ClearPendingLobbyInvite()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPendingLobbyInvite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPendingLobbyInvite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -622,14 +615,14 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public virtual unsafe bool CanJoinLobby(string aLobbyStr)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(aLobbyStr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanJoinLobby_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(aLobbyStr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanJoinLobby_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A bool result comes back boxed, and il2cpp_object_unbox gives the address of its
 		// payload, which is read as a bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -639,10 +632,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void JoinedLobby()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinedLobby_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinedLobby_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -652,10 +644,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void CreatedLobby()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatedLobby_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatedLobby_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -669,12 +660,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingLobbyInvite_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingLobbyInvite_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned native string pointer is converted into a managed string.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -688,13 +678,12 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLobbyData_Public_get_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLobbyData_Public_get_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from the getter gives null; otherwise the pooled LobbyData wrapper is
 			// returned.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(intPtr);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(result);
 		}
 	}
 
@@ -708,12 +697,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CreateSoloLobby_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CreateSoloLobby_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed bool result is unboxed and read the same way as in CanJoinLobby.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -726,11 +714,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe void SetLobbyDataCreationFunc(Il2CppSystem.Func<LobbyData> aFunc)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(aFunc);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLobbyDataCreationFunc_Public_Void_Func_1_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(aFunc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLobbyDataCreationFunc_Public_Void_Func_1_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -742,12 +730,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	public unsafe LobbyData CreateLobbyData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateLobbyData_Public_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateLobbyData_Public_LobbyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Null is returned for a zero pointer, so callers must check it before use.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(intPtr);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(result);
 	}
 
 	/// <summary>
@@ -760,11 +747,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DummyLobbyNameToUse_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			IntPtr exc = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DummyLobbyNameToUse_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		// The setter converts the managed string and passes it as the single argument to the
 		// native setter.
@@ -773,11 +759,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DummyLobbyNameToUse_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DummyLobbyNameToUse_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -793,11 +779,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 	{
 		// Any exception from the native constructor is rethrown, leaving the managed wrapper
 		// around an object that was allocated but not fully constructed.
-		IntPtr result = default(IntPtr);
-		IntPtr* param = null;
+		IntPtr exc = default(IntPtr);
 		// The native constructor is invoked directly on the object that was just allocated.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -837,13 +822,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			{
 				// Base pointer plus field offset addresses the field inside the boxed struct this
 				// wrapper points to.
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)value2 = value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)fieldAddress = value;
 			}
 		}
 
@@ -855,10 +840,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 				// il2cpp_value_box copies the struct at the field address into a new box, so
 				// changes made through the returned builder never reach the state machine.
-				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, value));
+				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -869,15 +854,15 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is used even though the owner is a struct, because this
 				// wrapper points at a boxed copy on the GC heap.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -889,10 +874,10 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
 				// The struct at the field address is copied into a new box; the awaiter inside the
 				// state machine is left unchanged.
-				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, value));
+				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -924,13 +909,12 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
+			IntPtr exc = default(IntPtr);
 			// The native MoveNext expects a pointer to the struct's data, not to a box header, so
 			// the boxed object is unboxed before the call. Because it runs on the box this wrapper
 			// points to, a step changes this copy only.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -941,11 +925,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -990,13 +974,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)value2 = value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)fieldAddress = value;
 			}
 		}
 
@@ -1007,8 +991,8 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, value));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -1019,13 +1003,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1053,10 +1037,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1066,11 +1049,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1116,13 +1099,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)value2 = value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)fieldAddress = value;
 			}
 		}
 
@@ -1133,8 +1116,8 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, value));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -1145,13 +1128,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1163,13 +1146,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1196,10 +1179,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1209,11 +1191,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1259,13 +1241,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)value2 = value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)fieldAddress = value;
 			}
 		}
 
@@ -1276,8 +1258,8 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, value));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -1288,13 +1270,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1305,13 +1287,13 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
-				return (!(*(IntPtr*)(void*)value == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)(void*)value) : null;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
+				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1338,10 +1320,9 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1351,11 +1332,11 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -46,19 +46,18 @@ namespace Melvara.Porting
 		{
 			get
 			{
-				IntPtr num;
-				// Copies the static field's object pointer into num; a zero pointer means no log
+				IntPtr fieldValue;
+				// Copies the static field's object pointer into fieldValue; a zero pointer means no log
 				// is set and yields null rather than a wrapper.
-				IL2CPP.il2cpp_field_static_get_value(AbstractPlatformLogic.NativeFieldInfoPtr_Log, (void*)(&num));
-				IntPtr intPtr = num;
+				IL2CPP.il2cpp_field_static_get_value(AbstractPlatformLogic.NativeFieldInfoPtr_Log, &fieldValue);
 				PlatformLog platformLog;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					platformLog = null;
 				}
 				else
 				{
-					platformLog = Il2CppObjectPool.Get<PlatformLog>(intPtr);
+					platformLog = Il2CppObjectPool.Get<PlatformLog>(fieldValue);
 				}
 				return platformLog;
 			}
@@ -76,40 +75,40 @@ namespace Melvara.Porting
 			{
 				// The field's address is the object's native address plus the field's byte offset;
 				// with an offset of 16, for example, the pointer is read 16 bytes into the object.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic.NativeFieldInfoPtr_mPlatform)));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic.NativeFieldInfoPtr_mPlatform)));
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				AbstractPlayablePlatform abstractPlayablePlatform;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					abstractPlayablePlatform = null;
 				}
 				else
 				{
-					abstractPlayablePlatform = Il2CppObjectPool.Get<AbstractPlayablePlatform>(intPtr2);
+					abstractPlayablePlatform = Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
 				}
 				return abstractPlayablePlatform;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the pointer through the garbage collector's write barrier rather than
 				// with a plain write, so the collector is told about the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic.NativeFieldInfoPtr_mPlatform))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic.NativeFieldInfoPtr_mPlatform))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		/// <summary>
 		/// Allocates a fresh native object, wraps it through the pointer constructor, and then runs
-		/// the native constructor on it. A native exception reported in intPtr is rethrown by
+		/// the native constructor on it. A native exception reported in exc is rethrown by
 		/// RaiseExceptionIfNecessary.
 		/// </summary>
 		[CallerCount(24)]
 		[CachedScanResults(RefRangeStart = 708747, RefRangeEnd = 708771, XrefRangeStart = 708738, XrefRangeEnd = 708747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe AbstractPlatformLogic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformLogic>.NativeClassPtr))
 		{
-			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -125,12 +124,12 @@ namespace Melvara.Porting
 			// The result is discarded; the call only checks that this wrapper still refers to a
 			// native object before any work is done.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(aPlatform);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_SetPlatform_Public_Virtual_New_UniTask_AbstractPlayablePlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return new Cysharp.Threading.Tasks.UniTask(intPtr3);
+			IntPtr exc = default;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(aPlatform);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_SetPlatform_Public_Virtual_New_UniTask_AbstractPlayablePlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return new Cysharp.Threading.Tasks.UniTask(result);
 		}
 
 		/// <summary>
@@ -141,9 +140,9 @@ namespace Melvara.Porting
 		public unsafe virtual void Destroy()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -154,9 +153,9 @@ namespace Melvara.Porting
 		public unsafe virtual void DoUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_DoUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformLogic.NativeMethodInfoPtr_DoUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -214,9 +213,9 @@ namespace Melvara.Porting
 			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default;
-				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic._SetPlatform_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exc = default;
+				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic._SetPlatform_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -227,11 +226,11 @@ namespace Melvara.Porting
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default;
-				IntPtr* intPtr2 = stackalloc IntPtr[1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic._SetPlatform_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exc = default;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(AbstractPlatformLogic._SetPlatform_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public _SetPlatform_d__3(IntPtr pointer) : base(pointer)
@@ -253,8 +252,8 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___1__state)));
-					return *(int*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___1__state)));
+					return *(int*)fieldAddress;
 				}
 				set
 				{
@@ -270,8 +269,8 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___t__builder)));
-					return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___t__builder)));
+					return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -283,23 +282,23 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___4__this)));
-					IntPtr intPtr2 = *(IntPtr*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___4__this)));
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
 					AbstractPlatformLogic abstractPlatformLogic;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						abstractPlatformLogic = null;
 					}
 					else
 					{
-						abstractPlatformLogic = Il2CppObjectPool.Get<AbstractPlatformLogic>(intPtr2);
+						abstractPlatformLogic = Il2CppObjectPool.Get<AbstractPlatformLogic>(fieldValue);
 					}
 					return abstractPlatformLogic;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -310,23 +309,23 @@ namespace Melvara.Porting
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr_aPlatform)));
-					IntPtr intPtr2 = *(IntPtr*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr_aPlatform)));
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
 					AbstractPlayablePlatform abstractPlayablePlatform;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						abstractPlayablePlatform = null;
 					}
 					else
 					{
-						abstractPlayablePlatform = Il2CppObjectPool.Get<AbstractPlayablePlatform>(intPtr2);
+						abstractPlayablePlatform = Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
 					}
 					return abstractPlayablePlatform;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr_aPlatform))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AbstractPlatformLogic._SetPlatform_d__3.NativeFieldInfoPtr_aPlatform))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -104,25 +104,25 @@ namespace Melvara.Porting
         {
             // Throws before any marshalling if this wrapper has no native object. The returned
             // pointer is discarded here and fetched again for the invoke target.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Out slot for a native exception pointer. It stays zero when the call returns
             // normally.
-            IntPtr num = default;
+            IntPtr exc = default;
             // One-slot argument array on the stack holding aPlatform's native pointer.
             // Il2CppObjectBaseToPtr gives zero for a null platform, so null reaches the native
             // method rather than failing here.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)aPlatform);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)aPlatform);
             // Calls the native Initialize directly through the cached handle, with this object as
-            // the instance. num2 receives the boxed UniTask result.
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_Initialize_Public_UniTask_AbstractPlayablePlatform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref num);
+            // the instance. result receives the boxed UniTask result.
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_Initialize_Public_UniTask_AbstractPlayablePlatform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Converts a non-zero exception pointer into a thrown managed exception. Without this
-            // step a native failure would go unnoticed, and num2 would be wrapped as if it were
+            // step a native failure would go unnoticed, and result would be wrapped as if it were
             // valid.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The UniTask is built from the returned native pointer rather than from managed
             // state. Any completion or failure therefore comes from the native task.
-            return new Cysharp.Threading.Tasks.UniTask(num2);
+            return new Cysharp.Threading.Tasks.UniTask(result);
         }
 
         /// <summary>
@@ -132,12 +132,11 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void Update()
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr num = default;
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default;
             // A null argument array is passed because the native Update takes no parameters.
-            IntPtr* intPtr = (System.IntPtr*)(void*)null;
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -149,14 +148,13 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708793, XrefRangeEnd = 708799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void OnDestroy()
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr num = default;
-            IntPtr* intPtr = (System.IntPtr*)(void*)null;
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default;
             // il2cpp_object_get_virtual_method picks the implementation for this object's actual
             // native class. A native subclass's OnDestroy therefore runs in place of this base
             // one. Invoking the handle directly, as Update does, would skip such an override.
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), AbstractPlatformManager<T>.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformManager<T>.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -167,14 +165,13 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 708803, RefRangeEnd = 708814, XrefRangeStart = 708799, XrefRangeEnd = 708803, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe bool PlatformExists()
         {
-            IntPtr num = default;
-            IntPtr* intPtr = (System.IntPtr*)(void*)null;
+            IntPtr exc = default;
             // Static native call: the instance pointer is zero and there are no arguments.
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_PlatformExists_Private_Static_Boolean_0, (IntPtr)0, (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_PlatformExists_Private_Static_Boolean_0, (IntPtr)0, null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed. Unboxing gives the address of its payload, which
             // is read as a bool; this is only reached when no exception was raised above.
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -183,12 +180,12 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe static T2 RegisterAddon<T2>(T2 aAddon)
         {
-            IntPtr num = default;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)aAddon);
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterAddon_Public_Static_T2_T2_0<T2>.Pointer, (IntPtr)0, (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T2>(num2, false, true);
+            IntPtr exc = default;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)aAddon);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterAddon_Public_Static_T2_T2_0<T2>.Pointer, (IntPtr)0, (void**)args, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T2>(result, false, true);
         }
 
         /// <summary>
@@ -199,17 +196,16 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 708839, RefRangeEnd = 708840, XrefRangeStart = 708829, XrefRangeEnd = 708839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static T2 GetAddon<T2>()
         {
-            IntPtr num = default;
-            IntPtr* intPtr = null;
+            IntPtr exc = default;
             // Reading Pointer for this T2 runs that store's static initialiser on first use. That
             // initialiser closes the generic native method over T2's type, because the open handle
             // cannot be invoked.
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAddon_Public_Static_T2_0<T2>.Pointer, (IntPtr)0, (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAddon_Public_Static_T2_0<T2>.Pointer, (IntPtr)0, null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned pointer to T2. The false flag marks it as a returned object
             // rather than a field address, and the true flag says a value-type result arrives
             // boxed and must be unboxed.
-            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T2>(num2, false, true);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T2>(result, false, true);
         }
 
         /// <summary>
@@ -222,14 +218,13 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708840, XrefRangeEnd = 708842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                nint num = default;
-                System.IntPtr* ptr = (System.IntPtr*)(void*)null;
+                nint exc = default;
                 // Static getter call: zero instance and no arguments. A native exception is thrown
                 // by the next line before the unbox would touch an invalid pointer.
-                nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, (System.IntPtr)0, (void**)ptr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, (System.IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boolean payload of the boxed result.
-                return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -243,18 +238,16 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 897, RefRangeEnd = 906, XrefRangeStart = 897, XrefRangeEnd = 906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default;
                 // The native getter runs on this object. Its result is an object pointer, not a
                 // boxed value, so no unbox is needed.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Platform_Public_get_AbstractPlayablePlatform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Platform_Public_get_AbstractPlayablePlatform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlayablePlatform abstractPlayablePlatform;
                 // A zero pointer means the native side has no platform, and it maps to null
                 // instead of a wrapper around address zero.
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlayablePlatform = null;
                 }
@@ -262,7 +255,7 @@ namespace Melvara.Porting
                 {
                     // Il2CppObjectPool.Get produces the managed AbstractPlayablePlatform wrapper
                     // for the native pointer.
-                    abstractPlayablePlatform = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(num3);
+                    abstractPlayablePlatform = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(result);
                 }
                 return abstractPlayablePlatform;
             }
@@ -278,23 +271,21 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708842, XrefRangeEnd = 708845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Zero instance pointer because the getter is static. The result may be zero, for
                 // example when the native side has no core to return.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Core_Public_Static_get_AbstractPlatformCore_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Core_Public_Static_get_AbstractPlatformCore_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformCore abstractPlatformCore;
                 // Null on a zero pointer. Callers must check for null rather than rely on an
                 // exception.
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformCore = null;
                 }
                 else
                 {
-                    abstractPlatformCore = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(num3);
+                    abstractPlatformCore = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformCore>(result);
                 }
                 return abstractPlatformCore;
             }
@@ -310,22 +301,20 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708845, XrefRangeEnd = 708848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Same static call pattern as Core, using the achievements getter handle.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Achievements_Public_Static_get_AbstractPlatformAchievements_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Achievements_Public_Static_get_AbstractPlatformAchievements_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformAchievements abstractPlatformAchievements;
                 // A zero result gives null, and a non-zero one a pooled
                 // AbstractPlatformAchievements wrapper.
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformAchievements = null;
                 }
                 else
                 {
-                    abstractPlatformAchievements = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformAchievements>(num3);
+                    abstractPlatformAchievements = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformAchievements>(result);
                 }
                 return abstractPlatformAchievements;
             }
@@ -341,20 +330,18 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708848, XrefRangeEnd = 708851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the marketplace getter with no instance and no arguments.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Market_Public_Static_get_AbstractPlatformMarketplace_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Market_Public_Static_get_AbstractPlatformMarketplace_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformMarketplace abstractPlatformMarketplace;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformMarketplace = null;
                 }
                 else
                 {
-                    abstractPlatformMarketplace = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformMarketplace>(num3);
+                    abstractPlatformMarketplace = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformMarketplace>(result);
                 }
                 return abstractPlatformMarketplace;
             }
@@ -369,21 +356,19 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708851, XrefRangeEnd = 708854, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the storage getter. A native exception is thrown before the null check
                 // below runs.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Storage_Public_Static_get_AbstractPlatformStorage_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Storage_Public_Static_get_AbstractPlatformStorage_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformStorage abstractPlatformStorage;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformStorage = null;
                 }
                 else
                 {
-                    abstractPlatformStorage = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformStorage>(num3);
+                    abstractPlatformStorage = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformStorage>(result);
                 }
                 return abstractPlatformStorage;
             }
@@ -399,20 +384,18 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708854, XrefRangeEnd = 708857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the rich presence getter with a zero instance pointer.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_RichPresence_Public_Static_get_AbstractPlatformRichPresence_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_RichPresence_Public_Static_get_AbstractPlatformRichPresence_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformRichPresence abstractPlatformRichPresence;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformRichPresence = null;
                 }
                 else
                 {
-                    abstractPlatformRichPresence = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformRichPresence>(num3);
+                    abstractPlatformRichPresence = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformRichPresence>(result);
                 }
                 return abstractPlatformRichPresence;
             }
@@ -428,21 +411,19 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708857, XrefRangeEnd = 708860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the environment getter. The result is wrapped below only when it is
                 // non-zero.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Environment_Public_Static_get_AbstractPlatformEnvironment_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Environment_Public_Static_get_AbstractPlatformEnvironment_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformEnvironment abstractPlatformEnvironment;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformEnvironment = null;
                 }
                 else
                 {
-                    abstractPlatformEnvironment = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformEnvironment>(num3);
+                    abstractPlatformEnvironment = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformEnvironment>(result);
                 }
                 return abstractPlatformEnvironment;
             }
@@ -457,20 +438,18 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708860, XrefRangeEnd = 708863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the users getter with no arguments.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Users_Public_Static_get_AbstractPlatformUsers_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Users_Public_Static_get_AbstractPlatformUsers_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformUsers abstractPlatformUsers;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformUsers = null;
                 }
                 else
                 {
-                    abstractPlatformUsers = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformUsers>(num3);
+                    abstractPlatformUsers = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformUsers>(result);
                 }
                 return abstractPlatformUsers;
             }
@@ -485,20 +464,18 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708863, XrefRangeEnd = 708866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the lobby getter. A zero result becomes null below.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Lobby_Public_Static_get_AbstractPlatformLobby_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Lobby_Public_Static_get_AbstractPlatformLobby_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformLobby abstractPlatformLobby;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformLobby = null;
                 }
                 else
                 {
-                    abstractPlatformLobby = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformLobby>(num3);
+                    abstractPlatformLobby = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformLobby>(result);
                 }
                 return abstractPlatformLobby;
             }
@@ -514,20 +491,18 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708866, XrefRangeEnd = 708869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                IntPtr exc = default;
                 // Invokes the leaderboards getter with a zero instance pointer and no arguments.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Leaderboards_Public_Static_get_AbstractPlatformLeaderboards_0, (IntPtr)0, (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr num3 = num2;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_get_Leaderboards_Public_Static_get_AbstractPlatformLeaderboards_0, (IntPtr)0, null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 AbstractPlatformLeaderboards abstractPlatformLeaderboards;
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                 {
                     abstractPlatformLeaderboards = null;
                 }
                 else
                 {
-                    abstractPlatformLeaderboards = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(num3);
+                    abstractPlatformLeaderboards = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(result);
                 }
                 return abstractPlatformLeaderboards;
             }
@@ -541,13 +516,12 @@ namespace Melvara.Porting
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 708873, RefRangeEnd = 708875, XrefRangeStart = 708869, XrefRangeEnd = 708873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe AbstractPlatformManager() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AbstractPlatformManager<T>>.NativeClassPtr))
         {
-            IntPtr num = default;
-            IntPtr* intPtr = (System.IntPtr*)(void*)null;
+            IntPtr exc = default;
             // Runs the native parameterless constructor on the freshly allocated object. If it
             // throws natively, the next line throws here, leaving an allocated but unconstructed
             // native object.
-            IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -568,26 +542,26 @@ namespace Melvara.Porting
             {
                 // Reads the field's pointer by adding the field offset to the object's address.
                 // The NotNull conversion throws if this wrapper has no native object.
-                IntPtr value = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform));
+                IntPtr fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform));
                 AbstractPlayablePlatform il2CppObjectFromPointer;
-                if (value == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     // An empty field reads as null.
                     il2CppObjectFromPointer = null;
                 }
                 else
                 {
-                    il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(value);
+                    il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
                 }
                 return il2CppObjectFromPointer;
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through il2cpp_gc_wbarrier_set_field rather than storing the pointer
                 // directly, so the native garbage collector records the new reference. Assigning
                 // null stores a zero pointer and clears the field.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 
@@ -600,9 +574,9 @@ namespace Melvara.Porting
             get
             {
                 // Same offset read as mPlatform, using the add-ons field handle.
-                IntPtr value = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons));
+                IntPtr fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons));
                 Il2CppSystem.Collections.Generic.List<IPlatformAddon> il2CppObjectFromPointer;
-                if (value == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     il2CppObjectFromPointer = null;
                 }
@@ -610,16 +584,16 @@ namespace Melvara.Porting
                 {
                     // Wraps the native list as an Il2CppSystem List of IPlatformAddon, not as a
                     // System.Collections.Generic list.
-                    il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IPlatformAddon>>(value);
+                    il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IPlatformAddon>>(fieldValue);
                 }
                 return il2CppObjectFromPointer;
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Uses the write barrier for the same reason as the mPlatform setter. Replacing
                 // the list here does not copy any add-ons from the old one.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 
@@ -674,14 +648,13 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 708785, RefRangeEnd = 708789, XrefRangeStart = 708773, XrefRangeEnd = 708785, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()
             {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr num = default;
-                IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default;
                 // The instance pointer is il2cpp_object_unbox of the box, because methods on a
                 // native value type take the address of its data rather than the boxed object.
                 // Passing the box itself would make the method read the object header as fields.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>._Initialize_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)intPtr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>._Initialize_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -690,16 +663,16 @@ namespace Melvara.Porting
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr num = default;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default;
                 // One-slot argument array holding the state machine's native pointer, which is
                 // zero if stateMachine is null.
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
                 // As with MoveNext, the target is the unboxed data address of this value-type
                 // instance.
-                IntPtr num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>._Initialize_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>._Initialize_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -726,11 +699,11 @@ namespace Melvara.Porting
                 {
                     // Plain read at the field offset. No barrier is needed, because an int holds
                     // no object reference.
-                    return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -744,7 +717,7 @@ namespace Melvara.Porting
                     // il2cpp_value_box copies the struct stored at the field address into a new
                     // boxed object, so the returned builder is a snapshot, and changes to it do
                     // not reach the state machine's field.
-                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___t__builder))));
+                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___t__builder)));
                 }
             }
 
@@ -757,9 +730,9 @@ namespace Melvara.Porting
                 get
                 {
                     // Reads the reference at the field offset of this boxed struct.
-                    IntPtr value = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this));
                     AbstractPlatformManager<T> il2CppObjectFromPointer;
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         il2CppObjectFromPointer = null;
                     }
@@ -767,16 +740,16 @@ namespace Melvara.Porting
                     {
                         // The pool gives a wrapper typed as AbstractPlatformManager<T> for the
                         // native pointer, and null was handled above for a zero pointer.
-                        il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformManager<T>>(value);
+                        il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlatformManager<T>>(fieldValue);
                     }
                     return il2CppObjectFromPointer;
                 }
                 set
                 {
-                    IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference field, so the store goes through the write barrier like the
                     // manager's own fields.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
@@ -788,25 +761,25 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform));
                     AbstractPlayablePlatform il2CppObjectFromPointer;
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         il2CppObjectFromPointer = null;
                     }
                     else
                     {
                         // Wraps the stored platform pointer, and the zero case yields null.
-                        il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(value);
+                        il2CppObjectFromPointer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
                     }
                     return il2CppObjectFromPointer;
                 }
                 set
                 {
-                    IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Writes the platform reference through the write barrier, and null stores
                     // zero.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
@@ -820,7 +793,7 @@ namespace Melvara.Porting
                 {
                     // Boxes a copy of the awaiter struct at the field address and wraps it. The
                     // result reflects the field at the moment of the read and is not a live view.
-                    return new Cysharp.Threading.Tasks.UniTask.Awaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___u__1))));
+                    return new Cysharp.Threading.Tasks.UniTask.Awaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___u__1)));
                 }
             }
         }

@@ -54,21 +54,21 @@ namespace Melvara.Porting
             // Called only for its null check, so a wrapper that holds no native object fails here
             // before any native call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr = IntPtr.Zero;
+            var exc = IntPtr.Zero;
             // This conversion yields a zero pointer for null, so a null durable is passed on to
             // the native method rather than rejected here.
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtr(aDurable);
+            var argument = IL2CPP.Il2CppObjectBaseToPtr(aDurable);
             // The virtual lookup selects the override on this object's runtime class. Invoking the
             // cached base pointer directly would run only the base implementation.
-            var intPtr2 =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_OwnsDurable_Public_Virtual_New_UniTask_1_Boolean_MarketplaceDurable_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref ptr);
-            // Rethrows any native exception recorded in ptr as a managed one, so a failed call
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exc);
+            // Rethrows any native exception recorded in exc as a managed one, so a failed call
             // never reaches the wrapping step.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return new UniTask<bool>(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask<bool>(result);
         }
         
         /// <summary>
@@ -82,12 +82,11 @@ namespace Melvara.Porting
         public unsafe AbstractPlatformMarketplace() : this(
             IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformMarketplace>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // The native constructor takes no arguments, so a null argument array is passed.
-            IntPtr* intPtr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         // IL2CPP pointer constructor
@@ -136,24 +135,23 @@ namespace Melvara.Porting
                 // object, because the type is a value type. Any changes therefore land in the
                 // boxed copy that this wrapper points to.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
-                IntPtr* intPtr = null;
+                IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr exc = IntPtr.Zero;
+                var argument = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                    (void**)(&intPtr), ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    (void**)(&argument), ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             // IL2CPP pointer constructor

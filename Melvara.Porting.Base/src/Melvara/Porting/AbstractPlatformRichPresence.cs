@@ -43,19 +43,19 @@ namespace Melvara.Porting
         public virtual unsafe UniTask SetPresenceText(RichPresenceEntry aPresence)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr = IntPtr.Zero;
+            var exc = IntPtr.Zero;
             // A null entry becomes a zero pointer and is handed to the native method rather than
             // rejected here.
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtr(aPresence);
-            var intPtr2 =
+            var argument = IL2CPP.Il2CppObjectBaseToPtr(aPresence);
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_SetPresenceText_Public_Abstract_Virtual_New_UniTask_RichPresenceEntry_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exc);
             // Rethrows a recorded native exception as a managed one before the returned pointer is
             // wrapped, so a failed call never yields a UniTask.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return new UniTask(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask(result);
         }
         
         [CallerCount(0)]
@@ -64,14 +64,13 @@ namespace Melvara.Porting
         public unsafe AbstractPlatformRichPresence() : this(
             IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlatformRichPresence>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
-            IntPtr* intPtr = null;
+            IntPtr exc = IntPtr.Zero;
             // The chained constructor only allocated the object, and this call runs the native
             // constructor on it. A null argument array is passed because that constructor takes no
             // arguments.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         // IL2CPP pointer constructor

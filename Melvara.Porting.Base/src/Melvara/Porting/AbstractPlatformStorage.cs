@@ -31,14 +31,13 @@ namespace Melvara.Porting
         {
             get
             {
-                nint val;
-                // The runtime copies the field's raw pointer into val, so a zero result means the
+                nint fieldValue;
+                // The runtime copies the field's raw pointer into fieldValue, so a zero result means the
                 // native field holds no object.
-                IL2CPP.il2cpp_field_static_get_value(AbstractPlatformStorage.NativeFieldInfoPtr_Log, (void*)(&val));
-                nint val2 = val;
+                IL2CPP.il2cpp_field_static_get_value(AbstractPlatformStorage.NativeFieldInfoPtr_Log, &fieldValue);
                 PlatformLog result;
                 // Zero is mapped to null, so no wrapper is ever built around an empty pointer.
-                if (val2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
@@ -46,7 +45,7 @@ namespace Melvara.Porting
                 {
                     // The pool hands back a managed wrapper for the native pointer, so callers get
                     // a usable PlatformLog rather than a raw address.
-                    result = Il2CppObjectPool.Get<PlatformLog>(val2);
+                    result = Il2CppObjectPool.Get<PlatformLog>(fieldValue);
                 }
                 return result;
             }
@@ -74,16 +73,15 @@ namespace Melvara.Porting
                 IntPtr exc = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed to the
                 // runtime.
-                IntPtr* ptr = null;
                 // The virtual slot is resolved on the object's own native class first, so a native
                 // override of the getter runs and not the base version the cached handle names.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_get_BaseAppStoragePath_Protected_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_get_BaseAppStoragePath_Protected_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // A native exception comes back in exc rather than being thrown, so this check is
                 // what surfaces a failed getter as a managed exception before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a managed string, and that copy is what
                 // callers receive.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -96,13 +94,13 @@ namespace Melvara.Porting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[3];
-            ptr[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
-            ptr[1] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
-            ptr[2] = (IntPtr)(&aStorageType);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_LoadData_Public_Virtual_New_UniTask_1_Il2CppStructArray_1_Byte_String_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
+            args[2] = (IntPtr)(&aStorageType);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_LoadData_Public_Virtual_New_UniTask_1_Il2CppStructArray_1_Byte_String_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return new UniTask<Il2CppStructArray<byte>>(intPtr);
+            return new UniTask<Il2CppStructArray<byte>>(result);
         }
 
         /// <summary>
@@ -113,14 +111,14 @@ namespace Melvara.Porting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[4];
-            ptr[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(aData);
-            ptr[2] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
-            ptr[3] = (IntPtr)(&aStorageType);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_SaveData_Public_Virtual_New_UniTask_String_Il2CppStructArray_1_Byte_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(aFileName);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(aData);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(aSubFolder);
+            args[3] = (IntPtr)(&aStorageType);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AbstractPlatformStorage.NativeMethodInfoPtr_SaveData_Public_Virtual_New_UniTask_String_Il2CppStructArray_1_Byte_String_EStorageType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return new UniTask(intPtr);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -135,10 +133,9 @@ namespace Melvara.Porting
             // Set to zero so that a non-zero value after the call can only mean the native
             // constructor threw.
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = null;
             // The wrapper must already hold its pointer here, because the not-null conversion
             // reads it to pass the new object as the constructor's target.
-            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A failing native constructor surfaces here, after allocation, so the wrapper is left
             // holding a native object that was never fully constructed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -287,11 +284,11 @@ namespace Melvara.Porting
                 {
                     // Address of the builder struct inside the boxed state machine, found by
                     // adding the field offset to the object pointer.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___t__builder));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___t__builder));
                     // The builder's bytes are boxed into a separate native object for the wrapper,
                     // so the value handed back is a copy, and changing it does not touch the state
                     // machine's own builder.
-                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -308,10 +305,10 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference stores into a native heap object go through the runtime's write
                     // barrier so that the native garbage collector keeps track of the new string.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -323,26 +320,26 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___4__this));
                     AbstractPlatformStorage result;
                     // A zero pointer is mapped to null instead of a wrapper, matching how the
                     // static Log getter treats an empty field.
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr);
+                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(fieldValue);
                     }
                     return result;
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The wrapper is turned into its native pointer and stored through the write
                     // barrier, just as the string fields are.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -357,8 +354,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._DeleteFile_d__2.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -372,11 +369,10 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
                 // Methods on a value type run on the raw struct data and not on its box, so the
                 // unboxed pointer is passed and the step updates the boxed state held by this
                 // wrapper.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._DeleteFile_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._DeleteFile_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -391,11 +387,11 @@ namespace Melvara.Porting
                 IntPtr exc = default(IntPtr);
                 // A one-slot argument array on the stack holds the native pointer of stateMachine
                 // for the duration of the call.
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Like MoveNext, the method is called on the unboxed struct data, and any native
                 // exception is raised just after.
-                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._DeleteFile_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._DeleteFile_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -472,10 +468,10 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___t__builder));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___t__builder));
                     // The boxed type has to be the bool builder's own class; boxing with the
                     // non-generic builder's class would misread the struct's layout.
-                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<bool>>.NativeClassPtr, intPtr));
+                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<bool>>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -487,8 +483,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -500,22 +496,22 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___4__this));
                     AbstractPlatformStorage result;
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr);
+                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(fieldValue);
                     }
                     return result;
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -527,8 +523,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._FileExists_d__1.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -542,10 +538,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
                 // The unboxed pointer makes the step act on this wrapper's own struct data, so the
                 // state it changes is visible through the properties above.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._FileExists_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._FileExists_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -558,9 +553,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._FileExists_d__1.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._FileExists_d__1.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -637,10 +632,10 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___t__builder));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___t__builder));
                     // Boxed with the class of the byte-array builder, so that the copy's layout
                     // matches the generic struct held in the state machine.
-                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<Il2CppStructArray<byte>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<Il2CppStructArray<byte>>>.NativeClassPtr, intPtr));
+                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<Il2CppStructArray<byte>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder<Il2CppStructArray<byte>>>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -655,8 +650,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -668,22 +663,22 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___4__this));
                     AbstractPlatformStorage result;
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr);
+                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(fieldValue);
                     }
                     return result;
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -695,8 +690,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._LoadData_d__4.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -710,10 +705,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
                 // The struct data rather than the box is passed as the target, so the native step
                 // changes the state this wrapper exposes.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._LoadData_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._LoadData_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -724,9 +718,9 @@ namespace Melvara.Porting
                 IntPtr exc = default(IntPtr);
                 // A single stack slot holds the native pointer of stateMachine, which is the only
                 // argument the native method takes.
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._LoadData_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._LoadData_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -808,8 +802,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___t__builder));
-                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___t__builder));
+                    return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -821,8 +815,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -830,22 +824,22 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___4__this));
                     AbstractPlatformStorage result;
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr);
+                        result = Il2CppObjectPool.Get<AbstractPlatformStorage>(fieldValue);
                     }
                     return result;
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -857,8 +851,8 @@ namespace Melvara.Porting
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aSubFolder)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -872,28 +866,28 @@ namespace Melvara.Porting
                 {
                     // Reads the raw array pointer stored at the field's offset in the boxed
                     // struct.
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData));
                     Il2CppStructArray<byte> result;
                     // An empty pointer gives null rather than an empty array, so callers can tell
                     // that no data was set apart from zero bytes.
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
                         // Any other pointer is wrapped through the pool as a native byte array.
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+                        result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
                     }
                     return result;
                 }
                 set
                 {
-                    IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The value is cast to the base wrapper type so its native pointer can be
                     // taken, and is then stored through the write barrier as with every reference
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
 
@@ -907,10 +901,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
                 // Invoked on the unboxed struct data, so the state, the builder and the captured
                 // fields all change in place within this wrapper's box.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._SaveData_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._SaveData_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -920,9 +913,9 @@ namespace Melvara.Porting
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 // Stack argument array with one entry, the native pointer of stateMachine.
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._SaveData_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(AbstractPlatformStorage._SaveData_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

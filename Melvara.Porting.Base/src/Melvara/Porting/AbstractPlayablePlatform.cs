@@ -36,12 +36,12 @@ namespace Melvara.Porting
             {
                 // Zero-initialised buffer; il2cpp_field_static_get_value writes the stored object
                 // pointer into it by address.
-                IntPtr val = default(IntPtr);
-                // Copies the raw pointer value of the static field into val.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, &val);
+                IntPtr fieldValue = default(IntPtr);
+                // Copies the raw pointer value of the static field into fieldValue.
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Log, &fieldValue);
                 // A zero pointer means the field is unset and becomes null. Otherwise
                 // Il2CppObjectPool returns a managed PlatformLog proxy for that native object.
-                return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformLog>(val);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformLog>(fieldValue);
             }
             set
             {
@@ -62,23 +62,23 @@ namespace Melvara.Porting
                 // Slot address is the object's base pointer plus the byte offset IL2CPP reports
                 // for the field. Il2CppObjectBaseToPtrNotNull throws when the proxy is null, so a
                 // read never dereferences a zero base.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPlatformCore);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPlatformCore);
                 // Loads the object pointer stored in the slot.
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // An empty slot yields null, e.g. a platform whose core was never assigned returns
                 // null here rather than throwing; a filled slot is mapped to its
                 // AbstractPlatformCore proxy.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformCore>(intPtr2);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformCore>(fieldValue);
             }
             set
             {
                 // The object pointer is needed twice below: as the owner passed to the write
                 // barrier and as the base of the slot address.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through il2cpp_gc_wbarrier_set_field rather than a raw write so the
                 // native garbage collector records the new reference; a plain store could leave
                 // the collector unaware of it. A null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPlatformCore), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mPlatformCore), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -90,15 +90,15 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mMarketplace);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mMarketplace);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // Zero pointer maps to null, so callers must test for a missing marketplace.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformMarketplace>(intPtr2);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformMarketplace>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mMarketplace), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mMarketplace), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -109,16 +109,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAchievements);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformAchievements>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAchievements);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformAchievements>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Barrier write: the field holds an object reference the native collector must
                 // see.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAchievements), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAchievements), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -129,16 +129,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mStorage);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mStorage);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformStorage>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null writes a zero pointer, leaving the native object with no storage
                 // reference in this slot.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mStorage), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mStorage), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -150,15 +150,15 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mRichPresence);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mRichPresence);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // Empty slot maps to null; a filled one to an AbstractPlatformRichPresence proxy.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformRichPresence>(intPtr2);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformRichPresence>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mRichPresence), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mRichPresence), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -169,14 +169,14 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEnvironment);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformEnvironment>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEnvironment);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformEnvironment>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEnvironment), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mEnvironment), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -187,14 +187,14 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUsers);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformUsers>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUsers);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformUsers>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUsers), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUsers), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -205,14 +205,14 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLobby);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLobby);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLobby), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLobby), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -223,14 +223,14 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLeaderboards);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(intPtr2);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLeaderboards);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLeaderboards), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLeaderboards), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -243,16 +243,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAllLogics);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAllLogics);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // The pool is asked for the closed List<AbstractPlatformLogic> proxy type; a zero
                 // slot still gives null, not an empty list.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<AbstractPlatformLogic>>(intPtr2);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<AbstractPlatformLogic>>(fieldValue);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAllLogics), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAllLogics), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -264,9 +264,9 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsSecondaryPlatform);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mIsSecondaryPlatform);
                 // Reinterprets the slot address as a bool and reads it.
-                return *(bool*)(void*)intPtr;
+                return *(bool*)fieldAddress;
             }
             // No write barrier here: a bool holds no object reference for the collector to track.
             set
@@ -283,8 +283,8 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mInitializationComplete);
-                return *(bool*)(void*)intPtr;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mInitializationComplete);
+                return *(bool*)fieldAddress;
             }
             set
             {
@@ -306,13 +306,13 @@ namespace Melvara.Porting
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Out slot for a native exception; it stays zero when the call succeeds.
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterLogics_Protected_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterLogics_Protected_Virtual_New_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A non-zero exc becomes a managed exception here, so a failing call never returns a
             // task.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The invoke result is a boxed UniTask. Wrapping its pointer gives the caller a task
             // to await for native work that may still be running when this returns.
-            return new UniTask(intPtr);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -329,13 +329,13 @@ namespace Melvara.Porting
             IntPtr exc = default(IntPtr);
             // il2cpp_runtime_invoke takes arguments as an array of pointers; a one-slot array on
             // the stack is enough for the single argument and needs no freeing.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(aLogic);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(aLogic);
             // A null aLogic is sent as a zero pointer; nothing in this method rejects it.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLogic_Protected_UniTask_AbstractPlatformLogic_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLogic_Protected_UniTask_AbstractPlatformLogic_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the boxed UniTask result so the caller can await the addition.
-            return new UniTask(intPtr);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -350,15 +350,15 @@ namespace Melvara.Porting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(aManager);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(aManager);
             // MethodInfoStoreGeneric<T>.Pointer is computed once per T on first access, so only
             // the first Init call for each T pays for the reflection lookup.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Init_Public_Virtual_New_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Init_Public_Virtual_New_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Any native exception from Init, including one thrown before the task is made, is
             // raised here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return new UniTask(intPtr);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace Melvara.Porting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native exception thrown by Update surfaces to the caller here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -386,7 +386,7 @@ namespace Melvara.Porting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -403,13 +403,10 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Core_Public_get_AbstractPlatformCore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Core_Public_get_AbstractPlatformCore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                // Copy of the result; the null test reads intPtr and the pool lookup reads the
-                // copy, and both hold the same value.
-                IntPtr intPtr2 = intPtr;
                 // A zero result from the native getter maps to null.
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformCore>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformCore>(result);
             }
         }
 
@@ -425,10 +422,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Achievements_Public_get_AbstractPlatformAchievements_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Achievements_Public_get_AbstractPlatformAchievements_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformAchievements>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformAchievements>(result);
             }
         }
 
@@ -444,10 +440,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Market_Public_get_AbstractPlatformMarketplace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Market_Public_get_AbstractPlatformMarketplace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformMarketplace>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformMarketplace>(result);
             }
         }
 
@@ -463,10 +458,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Storage_Public_get_AbstractPlatformStorage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Storage_Public_get_AbstractPlatformStorage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformStorage>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformStorage>(result);
             }
         }
 
@@ -482,10 +476,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichPresence_Public_get_AbstractPlatformRichPresence_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichPresence_Public_get_AbstractPlatformRichPresence_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformRichPresence>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformRichPresence>(result);
             }
         }
 
@@ -501,10 +494,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Environment_Public_get_AbstractPlatformEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Environment_Public_get_AbstractPlatformEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformEnvironment>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformEnvironment>(result);
             }
         }
 
@@ -519,10 +511,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Users_Public_get_AbstractPlatformUsers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Users_Public_get_AbstractPlatformUsers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformUsers>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformUsers>(result);
             }
         }
 
@@ -536,10 +527,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lobby_Public_get_AbstractPlatformLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lobby_Public_get_AbstractPlatformLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(result);
             }
         }
 
@@ -554,10 +544,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Leaderboards_Public_get_AbstractPlatformLeaderboards_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Leaderboards_Public_get_AbstractPlatformLeaderboards_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(intPtr2);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLeaderboards>(result);
             }
         }
 
@@ -572,11 +561,11 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSecondaryPlatform_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSecondaryPlatform_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_object_unbox gives the address of the value inside the box, which is read
                 // as a bool.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -591,10 +580,10 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullyInit_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullyInit_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the unboxed bool result of the native getter.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -608,7 +597,7 @@ namespace Melvara.Porting
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractPlayablePlatform>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native constructor exception is raised here, after allocation has already
             // happened.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -809,7 +798,7 @@ namespace Melvara.Porting
                 IntPtr exc = default(IntPtr);
                 // Methods of a value type expect the address of its data, not the box, so the
                 // boxed pointer is unboxed before it is passed as the target.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -822,10 +811,10 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // A null stateMachine is sent as a zero pointer; exceptions are raised on return.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -854,8 +843,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)(void*)intPtr;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -871,8 +860,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -884,14 +873,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLogic);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLogic>(intPtr2);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLogic);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLogic>(fieldValue);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLogic), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLogic), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -903,14 +892,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(intPtr2);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -921,8 +910,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
                 }
             }
         }
@@ -985,7 +974,7 @@ namespace Melvara.Porting
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 // The unboxed data address is passed because MoveNext is a method on a value type.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -997,9 +986,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1027,8 +1016,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)(void*)intPtr;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -1043,8 +1032,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -1055,14 +1044,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(intPtr2);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -1073,14 +1062,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformManager<T>>(intPtr2);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformManager<T>>(fieldValue);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -1091,8 +1080,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
                 }
             }
         }
@@ -1143,7 +1132,7 @@ namespace Melvara.Porting
                 IntPtr exc = default(IntPtr);
                 // Passes the unboxed data address as the target because the state machine is a
                 // value type.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1156,9 +1145,9 @@ namespace Melvara.Porting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1182,8 +1171,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)(void*)intPtr;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -1198,8 +1187,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -1210,14 +1199,14 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(intPtr2);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                    return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlayablePlatform>(fieldValue);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -1228,8 +1217,8 @@ namespace Melvara.Porting
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
                 }
             }
         }

@@ -31,10 +31,10 @@ public class BaseAuthValues : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authType));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authType);
 			// The enum value is read straight from the native field's memory, so it must share the
 			// native field's layout.
-			return *(AuthTypes*)(void*)intPtr;
+			return *(AuthTypes*)fieldAddress;
 		}
 		set
 		{
@@ -46,17 +46,17 @@ public class BaseAuthValues : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token);
 			// The field holds a pointer to a native string, which is turned into a managed string
 			// on each read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The new string reference is stored through the GC write barrier so the native
 			// collector tracks it, rather than by a plain pointer write.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_token), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -64,11 +64,11 @@ public class BaseAuthValues : Il2CppSystem.Object
 	public unsafe BaseAuthValues()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseAuthValues>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		// A native exception thrown by the constructor comes back in intPtr and is raised as a
+		IntPtr exc = default(IntPtr);
+		// A native exception thrown by the constructor comes back in exc and is raised as a
 		// managed exception by the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public BaseAuthValues(IntPtr pointer)

@@ -33,10 +33,10 @@ namespace Melvara.Porting
 		public unsafe DirectoryFileInfo() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirectoryFileInfo>.NativeClassPtr))
 		{
 			// The native constructor runs with no arguments and writes any thrown native exception
-			// into intPtr, which is then rethrown as a managed exception.
-			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(DirectoryFileInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// into exc, which is then rethrown as a managed exception.
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(DirectoryFileInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe string fileName
@@ -49,10 +49,10 @@ namespace Melvara.Porting
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through a GC write barrier so the collector tracks the new string
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DirectoryFileInfo.NativeFieldInfoPtr_fileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(DirectoryFileInfo.NativeFieldInfoPtr_fileName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

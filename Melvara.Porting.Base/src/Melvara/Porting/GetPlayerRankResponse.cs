@@ -27,14 +27,14 @@ public class GetPlayerRankResponse : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_playerEntry);
-			nint num = *(nint*)value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_playerEntry);
+			nint fieldValue = *(nint*)fieldAddress;
 			PlatformLeaderboardEntry result;
-			if (num != 0)
+			if (fieldValue != 0)
 			{
 				// The wrapper points at the same native entry the response holds, so setting rank
 				// or score on it writes into that shared native object.
-				result = Il2CppObjectPool.Get<PlatformLeaderboardEntry>(num);
+				result = Il2CppObjectPool.Get<PlatformLeaderboardEntry>(fieldValue);
 			}
 			else
 			{
@@ -45,10 +45,10 @@ public class GetPlayerRankResponse : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null value stores a zero pointer, and a non-null entry's native pointer is stored
 			// through the write barrier so the collector sees the reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_playerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_playerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,13 +56,13 @@ public class GetPlayerRankResponse : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_totalEntries);
-			return *(int*)value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_totalEntries);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
-			nint value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_totalEntries);
-			*(int*)value2 = value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GetPlayerRankResponse.NativeFieldInfoPtr_totalEntries);
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -70,10 +70,10 @@ public class GetPlayerRankResponse : Il2CppSystem.Object
 	public unsafe GetPlayerRankResponse()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetPlayerRankResponse>.NativeClassPtr))
 	{
-		nint value = default(nint);
+		nint exc = default(nint);
 		// Runs the native constructor, and any native exception is raised on the next line.
-		IL2CPP.il2cpp_runtime_invoke(GetPlayerRankResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(GetPlayerRankResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public GetPlayerRankResponse(nint pointer)

@@ -38,15 +38,15 @@ namespace Melvara.Porting
         public virtual unsafe void Initialize<T>(AbstractPlatformManager<T> aManager) where T : AbstractPlatformManager<T>
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr = IntPtr.Zero;
+            var exc = IntPtr.Zero;
 
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtr(aManager);
-            var num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Initialize_Public_Abstract_Virtual_New_Void_AbstractPlatformManager_1_T_0<T>.Pointer);
+            var argument = IL2CPP.Il2CppObjectBaseToPtr(aManager);
+            var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Initialize_Public_Abstract_Virtual_New_Void_AbstractPlatformManager_1_T_0<T>.Pointer);
             // The manager's native pointer is passed as a one-element argument array. A null
             // manager becomes a zero pointer here rather than an error, because the non-NotNull
             // conversion is used.
-            var value = IL2CPP.il2cpp_runtime_invoke(num, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         // IL2CPP pointer constructor

@@ -33,9 +33,9 @@ public class JoinLobbyException : Il2CppSystem.Exception
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoinLobbyException>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(aErrorMsg);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(aErrorMsg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Rethrows any error raised by the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

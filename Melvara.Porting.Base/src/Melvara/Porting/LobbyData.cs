@@ -57,11 +57,11 @@ public class LobbyData : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// One-slot argument array, because the native method takes a single byte array passed as
 		// its object pointer; a null managed array becomes a null pointer.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(aSerializedData);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(aSerializedData);
 		// Finds the override on the runtime object and invokes it; a native exception is reported
 		// through exc instead of being thrown.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Void_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Void_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Turns any native exception captured in exc into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -71,13 +71,12 @@ public class LobbyData : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** parms = null;
 		// Serialize takes no arguments, so a null parameter array is passed.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native result maps to null; otherwise the object pool supplies a managed wrapper
 		// for the returned array pointer.
-		return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num) : null;
+		return (!(result == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result) : null;
 	}
 
 	/// <summary>
@@ -89,8 +88,7 @@ public class LobbyData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LobbyData>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** parms = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -106,11 +104,11 @@ public class LobbyData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// The static field holds a native string pointer, which is copied out and then
 			// converted to a managed string.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ROOM_NAME, &value);
-			return IL2CPP.Il2CppStringToManaged(value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ROOM_NAME, &fieldValue);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -123,9 +121,9 @@ public class LobbyData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FULL_DATA, &value);
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FULL_DATA, &fieldValue);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -139,15 +137,15 @@ public class LobbyData : Il2CppSystem.Object
 		{
 			// Instance fields are reached by adding the field's offset to the object's native
 			// address.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the collector sees the new string reference
 			// held by the object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

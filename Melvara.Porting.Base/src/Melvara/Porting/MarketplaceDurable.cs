@@ -72,13 +72,12 @@ namespace Melvara.Porting
                 // then invoked, and its native string is copied into a managed string; a zero
                 // result comes back as null.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
-                IntPtr* intPtr = null;
-                var intPtr2 =
+                IntPtr exc = IntPtr.Zero;
+                var result =
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductName_Public_get_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -90,13 +89,12 @@ namespace Melvara.Porting
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
-                IntPtr* intPtr = null;
-                var intPtr2 =
+                IntPtr exc = IntPtr.Zero;
+                var result =
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XboxStoreId_Public_get_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -107,15 +105,14 @@ namespace Melvara.Porting
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
-                IntPtr* intPtr = null;
-                var intPtr2 =
+                IntPtr exc = IntPtr.Zero;
+                var result =
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SteamStoreId_Public_get_UInt32_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed from the native invoke, so the object is
                 // unboxed and its four bytes are read as the uint.
-                return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(uint*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -131,19 +128,19 @@ namespace Melvara.Porting
             {
                 // The slot holds a pointer to a native string. It is dereferenced first and then
                 // converted, which yields null when the pointer is zero.
-                var intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The value is copied into a new native string, and the new reference is stored
                 // through the garbage collector's write barrier rather than by a plain store, so
                 // the native collector sees the updated field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    (IntPtr)((byte*)intPtr +
+                    self,
+                    (IntPtr)((byte*)self +
                              (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
@@ -153,16 +150,16 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                    intPtr,
-                    (IntPtr)((byte*)intPtr +
+                    self,
+                    (IntPtr)((byte*)self +
                              (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
@@ -172,12 +169,12 @@ namespace Melvara.Porting
         {
             get
             {
-                var intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamStoreId));
                 // A uint is stored inline, so it is read straight from the slot. Neither this
                 // getter nor the setter below needs a string conversion or a write barrier, since
                 // no reference is involved.
-                return *(uint*)(void*)intPtr;
+                return *(uint*)fieldAddress;
             }
             set
             {

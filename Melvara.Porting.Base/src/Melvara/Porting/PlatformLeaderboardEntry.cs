@@ -36,13 +36,13 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_rank);
-			return *(int*)value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_rank);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
-			nint value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_rank);
-			*(int*)value2 = value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_rank);
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -50,17 +50,17 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_name);
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_name);
 			// The native field holds a string object pointer, which is converted to a managed
 			// string on each read.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed value becomes a new native string, and its pointer is stored through the
 			// write barrier so the collector tracks the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -68,15 +68,15 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_score);
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_score);
 			// score is 64-bit, so eight bytes are read at the offset rather than the four read for
 			// rank.
-			return *(long*)value;
+			return *(long*)fieldAddress;
 		}
 		set
 		{
-			nint value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_score);
-			*(long*)value2 = value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_score);
+			*(long*)fieldAddress = value;
 		}
 	}
 
@@ -84,14 +84,14 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_smallData);
-			nint num = *(nint*)value;
+			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_smallData);
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppStructArray<byte> result;
 			// A zero pointer means there is no attached data and returns null; otherwise the
 			// object pool supplies a wrapper over the native byte array.
-			if (num != 0)
+			if (fieldValue != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
+				result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
 			}
 			else
 			{
@@ -101,9 +101,9 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null stores a zero pointer, which clears the attached data.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_smallData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(PlatformLeaderboardEntry.NativeFieldInfoPtr_smallData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,11 +111,11 @@ public class PlatformLeaderboardEntry : Il2CppSystem.Object
 	public unsafe PlatformLeaderboardEntry()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformLeaderboardEntry>.NativeClassPtr))
 	{
-		nint value = default(nint);
+		nint exc = default(nint);
 		// Runs the native parameterless constructor on the freshly allocated object, and any
 		// native exception surfaces on the next line.
-		IL2CPP.il2cpp_runtime_invoke(PlatformLeaderboardEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(PlatformLeaderboardEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -25,16 +25,16 @@ public class PlatformLeaderboardException : Il2CppSystem.Exception
 	public unsafe PlatformLeaderboardException(string aMessage)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformLeaderboardException>.NativeClassPtr))
 	{
-		nint value = default(nint);
+		nint exc = default(nint);
 		// Runtime invoke takes an array of argument pointers, and a reference argument such as a
 		// string is passed as its native object pointer, so one stack slot holding the converted
 		// message is enough.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(aMessage);
-		IL2CPP.il2cpp_runtime_invoke(PlatformLeaderboardException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(aMessage);
+		IL2CPP.il2cpp_runtime_invoke(PlatformLeaderboardException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// A nonzero value means the native constructor threw, and that exception is rethrown here
 		// as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public PlatformLeaderboardException(nint pointer)

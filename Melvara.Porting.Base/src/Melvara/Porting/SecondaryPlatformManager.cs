@@ -33,8 +33,7 @@ public class SecondaryPlatformManager : AbstractPlatformManager<SecondaryPlatfor
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecondaryPlatformManager>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** parms = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Any exception from the native constructor is rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

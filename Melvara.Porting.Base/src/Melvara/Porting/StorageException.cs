@@ -69,15 +69,15 @@ public class StorageException : Il2CppSystem.Exception
 		{
 			// The code sits at the object's native address plus the field offset and is read there
 			// directly.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorCode);
-			return *(int*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorCode);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			// Unlike roomName, this plain integer is written directly with no write barrier, since
 			// it holds no object reference.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorCode);
-			*(int*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorCode);
+			*(int*)fieldAddress = value;
 		}
 	}
 }

@@ -38,11 +38,11 @@ public abstract class PlatformUtils : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708518, XrefRangeEnd = 708521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void CaptureMainThread()
     {
-        IntPtr intPtr = default;
+        IntPtr exc = default;
         // A static call with a null instance and no arguments. Its only effect is whatever native
         // state the method changes, since nothing is returned.
-        IL2CPP.il2cpp_runtime_invoke(PlatformUtils.NativeMethodInfoPtr_CaptureMainThread_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlatformUtils.NativeMethodInfoPtr_CaptureMainThread_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -57,11 +57,11 @@ public abstract class PlatformUtils : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // Copies the field's pointer into a local. Zero becomes null; otherwise the pool
             // supplies a Thread wrapper.
-            IL2CPP.il2cpp_field_static_get_value(PlatformUtils.NativeFieldInfoPtr_mMainThread, (void*)(&intPtr));
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Thread>(intPtr);
+            IL2CPP.il2cpp_field_static_get_value(PlatformUtils.NativeFieldInfoPtr_mMainThread, &fieldValue);
+            return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Thread>(fieldValue);
         }
         set
         {
@@ -75,12 +75,12 @@ public abstract class PlatformUtils : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708521, XrefRangeEnd = 708522, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr = default;
+            IntPtr exc = default;
             // Reads through the native getter rather than the field, and a zero result becomes
             // null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformUtils.NativeMethodInfoPtr_get_MainThread_Public_Static_get_Thread_0, IntPtr.Zero, null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Thread>(intPtr2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlatformUtils.NativeMethodInfoPtr_get_MainThread_Public_Static_get_Thread_0, IntPtr.Zero, null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Thread>(result);
         }
     }
 }
