@@ -19,37 +19,37 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	[StructLayout(LayoutKind.Explicit, Size = 1276)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1276")]
-	public struct ValueTypeNPrivateSealed0
+	public struct StaticArrayInitTypeSize1276
 	{
-		static ValueTypeNPrivateSealed0()
+		static StaticArrayInitTypeSize1276()
 		{
 			// The lookup goes through the outer class pointer, so that pointer must already be
 			// stored when this runs.
-			Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1276");
+			Il2CppClassPointerStore<StaticArrayInitTypeSize1276>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1276");
 		}
 	}
 
 	[StructLayout(LayoutKind.Explicit, Size = 2520)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2520")]
-	public struct ValueTypeNPrivateSealed1
+	public struct StaticArrayInitTypeSize2520
 	{
-		static ValueTypeNPrivateSealed1()
+		static StaticArrayInitTypeSize2520()
 		{
-			Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2520");
+			Il2CppClassPointerStore<StaticArrayInitTypeSize2520>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2520");
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B;
+	private static readonly IntPtr NativeFieldInfoPtr_Data1276;
 
-	private static readonly IntPtr NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7;
+	private static readonly IntPtr NativeFieldInfoPtr_Data2520;
 
 	static _PrivateImplementationDetails_()
 	{
 		// The empty string is the namespace, because the native class is declared outside any
 		// namespace.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Melvara.Porting.Base.dll", "", "<PrivateImplementationDetails>");
-		NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B");
-		NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7");
+		NativeFieldInfoPtr_Data1276 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B");
+		NativeFieldInfoPtr_Data2520 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7");
 	}
 
 	public _PrivateImplementationDetails_(IntPtr pointer)
@@ -57,24 +57,24 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 	}
 
-	public unsafe static ValueTypeNPrivateSealed0 _054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B
+	public unsafe static StaticArrayInitTypeSize1276 Data1276
 	{
 		get
 		{
-			ValueTypeNPrivateSealed0 value;
+			StaticArrayInitTypeSize1276 value;
 			// The static value is copied into a local struct, which is then returned by value, so
 			// callers never hold a reference into native storage.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data1276, &value);
 			return value;
 		}
 	}
 
-	public unsafe static ValueTypeNPrivateSealed1 _5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7
+	public unsafe static StaticArrayInitTypeSize2520 Data2520
 	{
 		get
 		{
-			ValueTypeNPrivateSealed1 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7, &value);
+			StaticArrayInitTypeSize2520 value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Data2520, &value);
 			return value;
 		}
 	}

@@ -44,8 +44,8 @@ public class PlatformTests
         for (int i = 0; i < 2520; i++) { if (i < 1276) small[i] = (byte)i; large[i] = (byte)(i * 7); }
         Il2CppHost.SetStatic(details, "054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B", small);
         Il2CppHost.SetStatic(details, "5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7", large);
-        var first = _PrivateImplementationDetails_._054AC1D161EC1F870B46CE50115DA66AC4F1BA061E3A6B606BEBDDCFBCB45E6B;
-        var second = _PrivateImplementationDetails_._5F3B32B28815739303F2FD7A702E244A31D406575D16952C009DC8689D9753A7;
+        var first = _PrivateImplementationDetails_.Data1276;
+        var second = _PrivateImplementationDetails_.Data2520;
         Assert.Equal(((ReadOnlySpan<byte>)small).ToArray(), MemoryMarshal.AsBytes(MemoryMarshal.CreateReadOnlySpan(ref first, 1)).ToArray());
         Assert.Equal(((ReadOnlySpan<byte>)large).ToArray(), MemoryMarshal.AsBytes(MemoryMarshal.CreateReadOnlySpan(ref second, 1)).ToArray());
     }
