@@ -1,11 +1,6 @@
 /*
  * Names the login providers; None is -1, so the named providers run from Steam at 0 to PS5 at 5.
  */
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-
 namespace Melvara.Porting;
 
 public enum AuthTypes
