@@ -93,8 +93,7 @@ public class AbstractPlatformUsers : AbstractPlatformLogic
 			{
 				// The pool returns a managed wrapper for the native delegate pointer rather than
 				// copying the delegate.
-				Il2CppSystem.Func<UniTask> val = Il2CppObjectPool.Get<Il2CppSystem.Func<UniTask>>(fieldValue);
-				result = val;
+				result = Il2CppObjectPool.Get<Il2CppSystem.Func<UniTask>>(fieldValue);
 			}
 			return result;
 		}
@@ -396,8 +395,7 @@ public class AbstractPlatformUsers : AbstractPlatformLogic
 				}
 				else
 				{
-					AbstractPlatformUsers val = Il2CppObjectPool.Get<AbstractPlatformUsers>(fieldValue);
-					result = val;
+					result = Il2CppObjectPool.Get<AbstractPlatformUsers>(fieldValue);
 				}
 				return result;
 			}

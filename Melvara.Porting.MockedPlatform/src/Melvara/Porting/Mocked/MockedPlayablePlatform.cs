@@ -177,12 +177,12 @@ namespace Melvara.Porting.Mocked
             /// returned. The setter stores through il2cpp_gc_wbarrier_set_field so that the native
             /// garbage collector sees the new reference.
             /// </summary>
-            public unsafe MockedPlayablePlatform Owner { get { var val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)); return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<MockedPlayablePlatform>(val); } set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            public unsafe MockedPlayablePlatform Owner { get { var fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)); return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<MockedPlayablePlatform>(fieldValue); } set { var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
             /// <summary>
             /// Same read and write pattern as Owner, for the manager that the state machine holds.
             /// </summary>
-            public unsafe AbstractPlatformManager<T> aManager { get { var val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager)); return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbstractPlatformManager<T>>(val); } set { var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            public unsafe AbstractPlatformManager<T> aManager { get { var fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager)); return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbstractPlatformManager<T>>(fieldValue); } set { var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aManager), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
             /// <summary>
             /// Boxed from the field's address like Builder, and read-only from managed code.
