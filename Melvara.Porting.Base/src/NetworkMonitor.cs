@@ -60,15 +60,15 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 	{
 		get
 		{
-			IntPtr valuePtr = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkDown));
-			return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(valuePtr);
+			IntPtr fieldValue = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkDown));
+			return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(fieldValue);
 		}
 		set
 		{
 			// Setting the property replaces the stored delegate field directly through the write
 			// barrier, without calling the add or remove accessor.
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkDown), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkDown), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -79,13 +79,13 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 	{
 		get
 		{
-			IntPtr valuePtr = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkRestored));
-			return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(valuePtr);
+			IntPtr fieldValue = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkRestored));
+			return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkRestored), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkRestored), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -142,10 +142,10 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 		// il2cpp_runtime_invoke takes a pointer to an array of argument pointers; a reference-type
 		// argument is passed as its object pointer, so this single slot holds the delegate's
 		// native address, or zero for null.
-		var __stack_pointer_for_out_params = stackalloc IntPtr[1];
-		*__stack_pointer_for_out_params = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkDown_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __stack_pointer_for_out_params, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkDown_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,10 +159,10 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 	public unsafe void remove_NetworkDown(Il2CppSystem.Action<double> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		var __stack_pointer_for_out_params = stackalloc IntPtr[1];
-		*__stack_pointer_for_out_params = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkDown_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __stack_pointer_for_out_params, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkDown_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -175,10 +175,10 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 	public unsafe void add_NetworkRestored(Il2CppSystem.Action<double> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		var __stack_pointer_for_out_params = stackalloc IntPtr[1];
-		*__stack_pointer_for_out_params = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkRestored_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __stack_pointer_for_out_params, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkRestored_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -191,10 +191,10 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 	public unsafe void remove_NetworkRestored(Il2CppSystem.Action<double> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		var __stack_pointer_for_out_params = stackalloc IntPtr[1];
-		*__stack_pointer_for_out_params = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkRestored_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __stack_pointer_for_out_params, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkRestored_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -209,12 +209,12 @@ public class NetworkMonitor : Melvara.Utils.SingletonBehaviour<NetworkMonitor>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsOnline_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsOnline_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_runtime_invoke returns a value-type result boxed, so the bool is read from
 			// the unboxed payload; the exception check runs first, so the payload is read only
 			// after a native exception has had the chance to be rethrown.
-			return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

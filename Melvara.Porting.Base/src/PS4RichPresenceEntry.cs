@@ -22,18 +22,18 @@ public class PS4RichPresenceEntry : Il2CppSystem.Object
 		{
 			// The field's address is the object's native base address plus the field offset that
 			// the runtime reports for the cached handle.
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageData);
-			IntPtr valuePtr = *(IntPtr*) fieldPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageData);
+			IntPtr fieldValue = *(IntPtr*) fieldAddress;
 			// A zero native pointer reads back as null; any other pointer gets a managed wrapper
 			// from the object pool.
-			return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PS4RichPresenceEntryLanguage>>(valuePtr);
+			return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PS4RichPresenceEntryLanguage>>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector tracks the new
 			// reference, and a null value is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageData), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -24,15 +24,15 @@ public class PS4RichPresenceEntryLanguage : Il2CppSystem.Object
 		{
 			// Reads the native string pointer stored at the field's offset and converts it to a
 			// managed string on each call.
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageCode);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageCode);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldAddress);
 		}
 		set
 		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed value is converted to a native string first and then stored through the
 			// write barrier, so the collector tracks the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageCode), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageCode), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -41,13 +41,13 @@ public class PS4RichPresenceEntryLanguage : Il2CppSystem.Object
 		get
 		{
 			// Works the same way as languageCode, using the gameStatus field offset instead.
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameStatus);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameStatus);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldAddress);
 		}
 		set
 		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameStatus), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameStatus), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -45,10 +45,10 @@ namespace Melvara.Porting.Mocked
         [CallerCount(0)]
         public unsafe MockedPlayablePlatform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MockedPlayablePlatform>.NativeClassPtr))
         {
-            var ___methodPointer = NativeMethodInfoPtr__ctor_Public_Void_0;
-            var ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
+            var method = NativeMethodInfoPtr__ctor_Public_Void_0;
+            var exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -64,17 +64,17 @@ namespace Melvara.Porting.Mocked
             // Called only for its check on this; the result is discarded and the pointer is
             // fetched again for the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___exc = IntPtr.Zero;
+            var exc = IntPtr.Zero;
             // One-slot argument array on the stack; il2cpp_runtime_invoke reads the argument
             // pointers from it, and it lives until this method returns.
-            IntPtr* ___args = stackalloc IntPtr[1];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(aManager);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(aManager);
             // Two steps: the nested store gives the open Init definition closed over T, then the
             // runtime picks the version that belongs to this object's class.
-            var ___methodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Init_Public_Virtual_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer);
-            var ___obj = IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
-            return new UniTask(___obj);
+            var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Init_Public_Virtual_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer);
+            var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask(result);
         }
 
         /// <summary>
@@ -88,13 +88,13 @@ namespace Melvara.Porting.Mocked
         public unsafe UniTask InitBase<T>(AbstractPlatformManager<T> aManager) where T : AbstractPlatformManager<T>
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___exc = IntPtr.Zero;
-            IntPtr* ___args = stackalloc IntPtr[1];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(aManager);
-            var ___methodPointer = MethodInfoStoreGeneric_InitBase_Private_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer;
-            var ___obj = IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
-            return new UniTask(___obj);
+            var exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(aManager);
+            var method = MethodInfoStoreGeneric_InitBase_Private_UniTask_AbstractPlatformManager_1_T_0<T>.Pointer;
+            var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new UniTask(result);
         }
 
         // Conversion methods for generic method definitions.
@@ -199,10 +199,10 @@ namespace Melvara.Porting.Mocked
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___methodPointer = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-                var ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ___exc);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
+                var method = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+                var exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -213,12 +213,12 @@ namespace Melvara.Porting.Mocked
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___methodPointer = NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
-                var ___exc = IntPtr.Zero;
-                IntPtr* ___args = stackalloc IntPtr[1];
-                ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(___methodPointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, ref ___exc);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
+                var method = NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+                var exc = IntPtr.Zero;
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
