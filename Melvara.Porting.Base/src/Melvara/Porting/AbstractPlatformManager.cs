@@ -112,7 +112,7 @@ namespace Melvara.Porting
             // Il2CppObjectBaseToPtr gives zero for a null platform, so null reaches the native
             // method rather than failing here.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)aPlatform);
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(aPlatform);
             // Calls the native Initialize directly through the cached handle, with this object as
             // the instance. result receives the boxed UniTask result.
             IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>.NativeMethodInfoPtr_Initialize_Public_UniTask_AbstractPlayablePlatform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
@@ -561,7 +561,7 @@ namespace Melvara.Porting
                 // Writes through il2cpp_gc_wbarrier_set_field rather than storing the pointer
                 // directly, so the native garbage collector records the new reference. Assigning
                 // null stores a zero pointer and clears the field.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -593,7 +593,7 @@ namespace Melvara.Porting
                 IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Uses the write barrier for the same reason as the mPlatform setter. Replacing
                 // the list here does not copy any add-ons from the old one.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>.NativeFieldInfoPtr_mRegisteredAddons), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -668,7 +668,7 @@ namespace Melvara.Porting
                 // One-slot argument array holding the state machine's native pointer, which is
                 // zero if stateMachine is null.
                 IntPtr* args = stackalloc IntPtr[1];
-                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As with MoveNext, the target is the unboxed data address of this value-type
                 // instance.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AbstractPlatformManager<T>._Initialize_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
@@ -749,7 +749,7 @@ namespace Melvara.Porting
                     IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference field, so the store goes through the write barrier like the
                     // manager's own fields.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -779,7 +779,7 @@ namespace Melvara.Porting
                     IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Writes the platform reference through the write barrier, and null stores
                     // zero.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbstractPlatformManager<T>._Initialize_d__2.NativeFieldInfoPtr_aPlatform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

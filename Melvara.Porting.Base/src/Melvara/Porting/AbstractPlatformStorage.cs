@@ -887,7 +887,7 @@ namespace Melvara.Porting
                     // The value is cast to the base wrapper type so its native pointer can be
                     // taken, and is then stored through the write barrier as with every reference
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
