@@ -884,9 +884,8 @@ namespace Melvara.Porting
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // The value is cast to the base wrapper type so its native pointer can be
-                    // taken, and is then stored through the write barrier as with every reference
-                    // field.
+                    // The value's native pointer is stored through the write barrier as with every
+                    // reference field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + IL2CPP.il2cpp_field_get_offset(AbstractPlatformStorage._SaveData_d__5.NativeFieldInfoPtr_aData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
