@@ -131,7 +131,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyInviteAccepted);
 			// The slot holds a delegate pointer. Zero maps to null, so an event with no
 			// subscribers reads as null.
-			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
+			return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -151,7 +151,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyJoinedSuccesfully);
-			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
+			return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -168,7 +168,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyCreatedSuccesfully);
-			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress) : null;
+			return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -230,7 +230,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCurrentLobbyData);
 			// A zero slot gives null; otherwise the pooled wrapper for the stored LobbyData is
 			// returned.
-			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
+			return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -267,7 +267,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCreateLobbyDataFunc);
 			// Zero means no factory has been stored, and the getter returns null.
-			return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<LobbyData>>(*(IntPtr*)fieldAddress) : null;
+			return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<LobbyData>>(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -855,7 +855,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -1004,7 +1004,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -1129,7 +1129,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -1147,7 +1147,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -1271,7 +1271,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AbstractPlatformLobby>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -1288,7 +1288,7 @@ public class AbstractPlatformLobby : AbstractPlatformLogic
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aData);
-				return (!(*(IntPtr*)fieldAddress == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress) : null;
+				return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyData>(*(IntPtr*)fieldAddress);
 			}
 			set
 			{

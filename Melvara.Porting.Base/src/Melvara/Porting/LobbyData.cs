@@ -76,7 +76,7 @@ public class LobbyData : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native result maps to null; otherwise the object pool supplies a managed wrapper
 		// for the returned array pointer.
-		return (!(result == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result) : null;
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
 	}
 
 	/// <summary>
