@@ -192,8 +192,7 @@ namespace Melvara.Porting
                     // setter.
                     return new AsyncUniTaskMethodBuilder<bool>(IL2CPP.il2cpp_value_box(
                         Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<bool>>.NativeClassPtr,
-                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                 (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
                 }
             }
         }

@@ -128,8 +128,7 @@ namespace Melvara.Porting
             {
                 // The slot holds a pointer to a native string. It is dereferenced first and then
                 // converted, which yields null when the pointer is zero.
-                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                      (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName));
+                var fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
@@ -140,8 +139,7 @@ namespace Melvara.Porting
                 // the native collector sees the updated field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
                     self,
-                    (IntPtr)((byte*)self +
-                             (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName)),
+                    self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mProductName),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -150,8 +148,7 @@ namespace Melvara.Porting
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                      (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
@@ -159,8 +156,7 @@ namespace Melvara.Porting
                 var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
                     self,
-                    (IntPtr)((byte*)self +
-                             (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId)),
+                    self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mXboxStoreId),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -169,8 +165,7 @@ namespace Melvara.Porting
         {
             get
             {
-                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                      (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamStoreId));
+                var fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mSteamStoreId);
                 // A uint is stored inline, so it is read straight from the slot. Neither this
                 // getter nor the setter below needs a string conversion or a write barrier, since
                 // no reference is involved.
