@@ -135,7 +135,7 @@ namespace Melvara.Porting.Addon {
         /// </summary>
         private static unsafe void SetReferenceField(Il2CppObjectBase target, IntPtr field, IntPtr value) {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(target);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(field)), value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), value);
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace Melvara.Porting.Mocked
             /// Boxes the builder value found at the field's address into a new native object and
             /// wraps that. It has no setter, so the builder can't be replaced from managed code.
             /// </summary>
-            public unsafe Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder Builder { get => new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Builder))));  }
+            public unsafe Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder Builder { get => new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskMethodBuilder>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Builder)));  }
 
             /// <summary>
             /// A zero pointer gives null; otherwise the pooled wrapper for that native object is
@@ -187,7 +187,7 @@ namespace Melvara.Porting.Mocked
             /// <summary>
             /// Boxed from the field's address like Builder, and read-only from managed code.
             /// </summary>
-            public unsafe Cysharp.Threading.Tasks.UniTask.Awaiter Awaiter { get => new Cysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Awaiter))));  }
+            public unsafe Cysharp.Threading.Tasks.UniTask.Awaiter Awaiter { get => new Cysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Awaiter)));  }
 
             /// <summary>
             /// Unboxes this so that the native MoveNext works on the state machine's own value
